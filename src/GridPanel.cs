@@ -9,7 +9,7 @@ using System.Drawing.Imaging;
 /// black and empty cells, so any white input becomes empty.
 /// </summary>
 public enum PlayState { GameEnded, Playing, Editing }
-public enum GameRules { Traditional, Arcade_Easy, Arcade_Medium, Arcade_Hard, Minesweeper }
+public enum GameRules { Traditional, Standard = Traditional, Arcade_Easy, Arcade_Medium, Arcade_Hard, Minesweeper }
 
 namespace WCryptoPics2011
 {

@@ -2152,7 +2152,7 @@ namespace WCryptoPics2011
          this.gamePanel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
          this.gamePanel.FontSize = 10;
          this.gamePanel.FontSizeAuto = true;
-         this.gamePanel.GridSelectArrowImage = global::WCryptoPics2011.Properties.Resources.Arrow5_45deg;
+         this.gamePanel.GridSelectArrowImage = Arrows.Arrow5_45deg;
          this.gamePanel.HighlightClues = true;
          this.gamePanel.LineSelPos = WCryptoPics2011.LineSelectorPositionEnum.BelowGrid;
          this.gamePanel.LineSelWidth = 35;
