@@ -50,12 +50,6 @@ namespace WCryptoPics2011
         public int[,] Block;
     }
 
-    public class CluePanel : Control
-    {
-        public void SaveSelectionData(System.IO.StreamWriter w) { throw new NotImplementedException(); }
-        public void LoadSelectionData(System.IO.StreamReader r) { throw new NotImplementedException(); }
-    }
-
     public class StartupScreen : UserControl
     {
         public PictureBox startGamePic = new PictureBox(), nonosweeperPic = new PictureBox(), challengePic = new PictureBox(), editorPic = new PictureBox();
