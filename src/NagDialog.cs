@@ -3,12 +3,20 @@ using System.Windows.Forms;
 
 namespace WCryptoPics2011
 {
-    public class NagDialog : BaseForm
+    /// <summary>
+    /// The shareware notice shown at start. MainForm wires btnBuyNow to the order page;
+    /// Continue closes the box.
+    /// </summary>
+    public partial class NagDialog : BaseForm
     {
         public NagDialog()
         {
-            btnBuyNow = new Button(); Controls.Add(btnBuyNow);
+            InitializeComponent();
         }
-        public Button btnBuyNow;
+
+        private void btnContinue_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

@@ -3,13 +3,25 @@ using System.Windows.Forms;
 
 namespace WCryptoPics2011
 {
-    public class NewNonosweeperDialog : BaseForm
+    /// <summary>
+    /// The Nonosweeper level picker. The level buttons sit directly on the form, because MainForm
+    /// finds the dialog through the clicked button's Parent, and MainForm reads chkSwapButtons back.
+    /// </summary>
+    public partial class NewNonosweeperDialog : BaseForm
     {
         public NewNonosweeperDialog(bool swapButtons)
         {
-            throw new NotImplementedException();
+            InitializeComponent();
+            chkSwapButtons.Checked = swapButtons;
         }
-        public Button btnBeginner, btnIntermediate, btnExpert, btnPic;
-        public CheckBox chkSwapButtons;
+
+        /// <summary>
+        /// Every button shares this handler; it only closes the form. MainForm's own handlers run
+        /// after it.
+        /// </summary>
+        private void btn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

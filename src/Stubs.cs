@@ -50,13 +50,6 @@ namespace WCryptoPics2011
         public int[,] Block;
     }
 
-    public class StartupScreen : UserControl
-    {
-        public PictureBox startGamePic = new PictureBox(), nonosweeperPic = new PictureBox(), challengePic = new PictureBox(), editorPic = new PictureBox();
-        public ComboBox cbSkin = new ComboBox();
-        public StartupScreen() { Controls.Add(cbSkin); }
-    }
-
     public class GamePanel : UserControl
     {
         public GridPanel gridPanel = new GridPanel();
