@@ -3,12 +3,20 @@ using System.Windows.Forms;
 
 namespace WCryptoPics2011
 {
-    public class GridCompleteForm : BaseForm
+    /// <summary>
+    /// The congratulations box: a title and a message that callers fill in.
+    /// </summary>
+    public partial class GridCompleteForm : BaseForm
     {
         public GridCompleteForm()
         {
-            throw new NotImplementedException();
+            InitializeComponent();
         }
-        public Label lblText, lblTitle;
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.OK;
+            Close();
+        }
     }
 }
