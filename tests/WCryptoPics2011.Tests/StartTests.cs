@@ -132,7 +132,7 @@ namespace WCryptoPics2011.Tests
                     d.Close();
                 });
                 // Mono's file dialog: type the path into the file-name box and press Open.
-                TestSupport.Answer<Form>(d =>
+                TestSupport.Answer(f => f.Controls.OfType<Button>().Any(b => b.Text == "Open"), d =>
                 {
                     d.Controls.Cast<Control>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = extra;
                     d.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();

@@ -81,7 +81,7 @@ namespace WCryptoPics2011.Tests
             return field == null ? box.Text : (string)field.GetValue(box);
         }
 
-        private static void Answer(Func<Form, bool> match, Action<Form> act)
+        public static void Answer(Func<Form, bool> match, Action<Form> act)
         {
             answers.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(match, act));
             Timer timer = new Timer { Interval = 50 };
