@@ -714,17 +714,17 @@ namespace WCryptoPics2011
 
       private void miGameWebSite_Click(object sender, EventArgs e)
       {
-         Process.Start("http://www.cryptopics.example/");
+         WebLink.Open("http://www.cryptopics.example/");
       }
 
       private void miBrameMexWebSite_Click(object sender, EventArgs e)
       {
-         Process.Start("http://www.puzzlewright.example/");
+         WebLink.Open("http://www.puzzlewright.example/");
       }
 
       private void miNonosweeperWebSite_Click(object sender, EventArgs e)
       {
-         Process.Start("http://www.nonosweeper.example/");
+         WebLink.Open("http://www.nonosweeper.example/");
       }
 
       private void miShowMistakes_CheckedChanged(object sender, EventArgs e)
@@ -1518,7 +1518,7 @@ namespace WCryptoPics2011
 
       private void miOrder_Click(object sender, EventArgs e)
       {
-         Process.Start("http://www.cryptopics.example/registration.htm");
+         WebLink.Open("http://www.cryptopics.example/registration.htm");
       }
 
       private void MainForm_Shown(object sender, EventArgs e)

@@ -3,15 +3,15 @@ using System.Windows.Forms;
 
 namespace WCryptoPics2011
 {
-    public class PreferencesDialog : BaseForm
+    /// <summary>
+    /// The player's preferences. MainForm fills the controls before showing it and reads them back
+    /// after OK.
+    /// </summary>
+    public partial class PreferencesDialog : BaseForm
     {
         public PreferencesDialog()
         {
-            throw new NotImplementedException();
+            InitializeComponent();
         }
-        public CheckBox chkHighlightClues, chkPlaySounds, chkAutoResize, chkShowTimer, chkSwapButtons, chkAutoFontSize;
-        public RadioButton rdOff, rdAbove, rdBelow, rdMove, rdAdd, rdRemove;
-        public NumericUpDown udFontSize;
-        public ComboBox cbRules;
     }
 }

@@ -34,16 +34,6 @@ namespace WCryptoPics2011
         public bool Save() { throw new NotImplementedException(); }
     }
 
-    public class PatternChooser : Control
-    {
-        public static void DrawPattern(Graphics g, Rectangle rect, BlockPatternEnum pattern) { throw new NotImplementedException(); }
-    }
-
-    public class ColorChooser : Control
-    {
-        public Color SelectedColor;
-    }
-
     public class MiniGridPanel : Panel
     {
         public GridPanel GameGridPanel;
