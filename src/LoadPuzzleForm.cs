@@ -157,7 +157,7 @@ namespace WCryptoPics2011
 
         private void btnWeb_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.puzzle-library.example/cryptopics/library.htm");
+            WebLink.Open("http://www.puzzle-library.example/cryptopics/library.htm");
         }
 
         private void puzzleListBox_DoubleClick(object sender, EventArgs e)

@@ -34,9 +34,4 @@ namespace WCryptoPics2011
         public bool Save() { throw new NotImplementedException(); }
     }
 
-    public class ColorChooser : Control
-    {
-        public Color SelectedColor;
-    }
-
 }
