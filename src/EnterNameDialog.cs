@@ -1,14 +1,14 @@
-using System;
-using System.Windows.Forms;
-
 namespace WCryptoPics2011
 {
-    public class EnterNameDialog : BaseForm
+    /// <summary>
+    /// Asks for the player's name. OK and Cancel set the DialogResult.
+    /// </summary>
+    public partial class EnterNameDialog : BaseForm
     {
         public EnterNameDialog(string defaultName)
         {
-            throw new NotImplementedException();
+            InitializeComponent();
+            txtName.Text = defaultName;
         }
-        public TextBox txtName;
     }
 }

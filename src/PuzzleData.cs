@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Text;
 
 namespace WCryptoPics2011
@@ -160,19 +163,240 @@ namespace WCryptoPics2011
             }
         }
 
+        private static Random random = new Random();
+
+        /// <summary>
+        /// A new Block of the settings' size with about Black percent of its cells filled, drawn
+        /// in the settings' shapes. A shape that would overshoot is kept only when it leaves the
+        /// count nearer the target. worker and e may be null; when cancelled, Block is left as it
+        /// was.
+        /// </summary>
         public void GenerateRandom(object settings, BackgroundWorker worker, DoWorkEventArgs e)
         {
-            throw new NotImplementedException();
+            RandomGameSettings s = (RandomGameSettings)settings;
+            int[,] block = new int[s.XSize, s.YSize];
+            int target = (int)Math.Round(s.XSize * s.YSize * s.Black / 100.0);
+            if (s.Shapes == RandomShapes.White_Noise)
+            {
+                FillRandomCells(block, target);
+            }
+            else
+            {
+                int count = 0;
+                int percent = -1;
+                while (count < target)
+                {
+                    if (worker != null)
+                    {
+                        if (worker.CancellationPending)
+                        {
+                            e.Cancel = true;
+                            return;
+                        }
+                        if (100 * count / target != percent)
+                        {
+                            percent = 100 * count / target;
+                            worker.ReportProgress(percent);
+                        }
+                    }
+                    RandomShapes shape = s.Shapes;
+                    if (shape == RandomShapes.Mixed_Shapes)
+                    {
+                        shape = (RandomShapes)random.Next(1, 4);
+                    }
+                    else if (shape == RandomShapes.Pot_Pourri)
+                    {
+                        shape = (RandomShapes)random.Next(0, 4);
+                    }
+                    List<Point> cells;
+                    if (shape == RandomShapes.White_Noise) cells = RandomNoise(block);
+                    else if (shape == RandomShapes.Ellipses) cells = RandomEllipse(block);
+                    else if (shape == RandomShapes.Lines) cells = RandomLine(block);
+                    else cells = RandomRectangle(block);
+
+                    // New cells are marked 2 until the shape is kept or dropped.
+                    int added = 0;
+                    foreach (Point p in cells)
+                    {
+                        if (block[p.X, p.Y] == 0)
+                        {
+                            block[p.X, p.Y] = 2;
+                            added++;
+                        }
+                    }
+                    bool keep = count + added - target < target - count;
+                    foreach (Point p in cells)
+                    {
+                        if (block[p.X, p.Y] == 2) block[p.X, p.Y] = keep ? 1 : 0;
+                    }
+                    if (keep) count += added;
+                }
+            }
+            Block = block;
         }
 
+        /// <summary>
+        /// Fills exactly count cells, chosen at random.
+        /// </summary>
+        private static void FillRandomCells(int[,] block, int count)
+        {
+            int xSize = block.GetLength(0);
+            int[] cells = new int[block.Length];
+            for (int i = 0; i < cells.Length; i++) cells[i] = i;
+            for (int i = 0; i < count; i++)
+            {
+                int j = i + random.Next(cells.Length - i);
+                int t = cells[i];
+                cells[i] = cells[j];
+                cells[j] = t;
+                block[cells[i] % xSize, cells[i] / xSize] = 1;
+            }
+        }
+
+        /// <summary>
+        /// A few cells anywhere, about 1% of the grid at most.
+        /// </summary>
+        private static List<Point> RandomNoise(int[,] block)
+        {
+            List<Point> cells = new List<Point>();
+            int n = 1 + random.Next(Math.Max(1, block.Length / 100));
+            for (int i = 0; i < n; i++)
+            {
+                cells.Add(new Point(random.Next(block.GetLength(0)), random.Next(block.GetLength(1))));
+            }
+            return cells;
+        }
+
+        /// <summary>
+        /// A filled ellipse with radii up to a quarter of the grid's sides, cut off at the edges.
+        /// </summary>
+        private static List<Point> RandomEllipse(int[,] block)
+        {
+            int xSize = block.GetLength(0);
+            int ySize = block.GetLength(1);
+            int cx = random.Next(xSize);
+            int cy = random.Next(ySize);
+            double rx = 0.5 + random.NextDouble() * Math.Max(1, xSize / 4.0);
+            double ry = 0.5 + random.NextDouble() * Math.Max(1, ySize / 4.0);
+            List<Point> cells = new List<Point>();
+            for (int x = Math.Max(0, (int)(cx - rx)); x <= Math.Min(xSize - 1, (int)(cx + rx)); x++)
+            {
+                for (int y = Math.Max(0, (int)(cy - ry)); y <= Math.Min(ySize - 1, (int)(cy + ry)); y++)
+                {
+                    double dx = (x - cx) / rx;
+                    double dy = (y - cy) / ry;
+                    if (dx * dx + dy * dy <= 1) cells.Add(new Point(x, y));
+                }
+            }
+            return cells;
+        }
+
+        /// <summary>
+        /// A straight line in one of the eight directions, cut off at the grid's edge.
+        /// </summary>
+        private static List<Point> RandomLine(int[,] block)
+        {
+            int xSize = block.GetLength(0);
+            int ySize = block.GetLength(1);
+            int x = random.Next(xSize);
+            int y = random.Next(ySize);
+            int dx = 0, dy = 0;
+            while (dx == 0 && dy == 0)
+            {
+                dx = random.Next(-1, 2);
+                dy = random.Next(-1, 2);
+            }
+            int length = 2 + random.Next(Math.Max(xSize, ySize) / 2);
+            List<Point> cells = new List<Point>();
+            for (int i = 0; i < length && x >= 0 && x < xSize && y >= 0 && y < ySize; i++)
+            {
+                cells.Add(new Point(x, y));
+                x += dx;
+                y += dy;
+            }
+            return cells;
+        }
+
+        /// <summary>
+        /// A filled rectangle with sides up to a third of the grid's.
+        /// </summary>
+        private static List<Point> RandomRectangle(int[,] block)
+        {
+            int xSize = block.GetLength(0);
+            int ySize = block.GetLength(1);
+            int width = 1 + random.Next(Math.Max(1, xSize / 3));
+            int height = 1 + random.Next(Math.Max(1, ySize / 3));
+            int left = random.Next(xSize - width + 1);
+            int top = random.Next(ySize - height + 1);
+            List<Point> cells = new List<Point>();
+            for (int x = left; x < left + width; x++)
+            {
+                for (int y = top; y < top + height; y++)
+                {
+                    cells.Add(new Point(x, y));
+                }
+            }
+            return cells;
+        }
+
+        /// <summary>
+        /// A new Block of the given size. A cell is filled when the average brightness of its part
+        /// of the picture (transparent parts count as white) is below tolerance percent of full
+        /// brightness; invert swaps filled and empty.
+        /// </summary>
         public void MakeGridFromImage(Bitmap bmp, int xSize, int ySize, int tolerance, bool invert)
         {
-            throw new NotImplementedException();
+            int width = bmp.Width;
+            int height = bmp.Height;
+            BitmapData data = bmp.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            int stride = data.Stride / 4;
+            int[] pixels = new int[stride * height];
+            Marshal.Copy(data.Scan0, pixels, 0, pixels.Length);
+            bmp.UnlockBits(data);
+
+            int[,] block = new int[xSize, ySize];
+            for (int x = 0; x < xSize; x++)
+            {
+                int left = x * width / xSize;
+                int right = Math.Max(left + 1, (x + 1) * width / xSize);
+                for (int y = 0; y < ySize; y++)
+                {
+                    int top = y * height / ySize;
+                    int bottom = Math.Max(top + 1, (y + 1) * height / ySize);
+                    double sum = 0;
+                    for (int px = left; px < right; px++)
+                    {
+                        for (int py = top; py < bottom; py++)
+                        {
+                            int p = pixels[py * stride + px];
+                            int a = (p >> 24) & 255;
+                            double grey = (((p >> 16) & 255) + ((p >> 8) & 255) + (p & 255)) / 3.0;
+                            sum += (grey * a + 255 * (255 - a)) / 255;
+                        }
+                    }
+                    bool dark = sum / ((right - left) * (bottom - top)) < tolerance * 255 / 100.0;
+                    block[x, y] = (dark != invert) ? 1 : 0;
+                }
+            }
+            Block = block;
         }
 
+        /// <summary>
+        /// One pixel a cell: filled cells black, the others white.
+        /// </summary>
         public void SaveAsBitmap(string path)
         {
-            throw new NotImplementedException();
+            using (Bitmap bmp = new Bitmap(XSize, YSize))
+            {
+                for (int x = 0; x < XSize; x++)
+                {
+                    for (int y = 0; y < YSize; y++)
+                    {
+                        bmp.SetPixel(x, y, Block[x, y] == 1 ? Color.Black : Color.White);
+                    }
+                }
+                bmp.Save(path, ImageFormat.Bmp);
+            }
         }
     }
 }

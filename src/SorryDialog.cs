@@ -1,14 +1,14 @@
-using System;
-using System.Windows.Forms;
-
 namespace WCryptoPics2011
 {
-    public class SorryDialog : BaseForm
+    /// <summary>
+    /// The shareware notice for random settings other than Standard rules with White Noise or
+    /// Ellipses.
+    /// </summary>
+    public partial class SorryDialog : BaseForm
     {
         public SorryDialog()
         {
-            throw new NotImplementedException();
+            InitializeComponent();
         }
-
     }
 }

@@ -6,34 +6,6 @@ using WCryptoPics2011.BaseControls;
 
 namespace WCryptoPics2011
 {
-    public static class Ambiguities
-    {
-        public static void FixAmbiguities(object arg, BackgroundWorker worker, DoWorkEventArgs e) { throw new NotImplementedException(); }
-    }
-
-    public class ScoreRecord
-    {
-        public int XSize, YSize, Black, Score;
-        public RandomShapes Pattern;
-        public GameRules Rules;
-        public long Time;
-        public string Name = "";
-    }
-
-    public class ScoreTable
-    {
-        public bool CanInsert(ScoreRecord r) { throw new NotImplementedException(); }
-        public int InsertRecord(ScoreRecord r) { throw new NotImplementedException(); }
-    }
-
-    public class HiScores
-    {
-        public ScoreTable[] Tables;
-        public HiScores(int tables, int entries) { Tables = new ScoreTable[tables]; for (int i = 0; i < tables; i++) Tables[i] = new ScoreTable(); }
-        public bool Load() { return false; }
-        public bool Save() { throw new NotImplementedException(); }
-    }
-
     public class PatternChooser : Control
     {
         public static void DrawPattern(Graphics g, Rectangle rect, BlockPatternEnum pattern) { throw new NotImplementedException(); }
@@ -87,7 +59,7 @@ namespace WCryptoPics2011
         public void EndGame() { throw new NotImplementedException(); }
         public void TimeUp() { throw new NotImplementedException(); }
         public void Reveal() { throw new NotImplementedException(); }
-        public void SetUndoButtonState() { throw new NotImplementedException(); }
+        public void SetUndoButtonState() { }
         public void SetEditorModeControls(PlayState state) { }
         public void ArrangeLayout() { throw new NotImplementedException(); }
     }
