@@ -232,6 +232,9 @@ namespace WCryptoPics2011
                     if (keep) count += added;
                 }
             }
+            // A random puzzle is a new one, with no file or header of its own.
+            FileName = Title = Author = Desc = "";
+            Time = 0;
             Block = block;
         }
 
