@@ -1,34 +1,24 @@
-using System;
 using System.Windows.Forms;
 
 namespace WCryptoPics2011
 {
     /// <summary>
-    /// The random-challenge twin of PChallengeInfoDialog: name, grid size, time limit and
-    /// description. Play gives DialogResult.OK and Cancel gives Cancel.
+    /// The random-challenge twin of PChallengeInfoDialog, which shows the name, grid size, time
+    /// limit and description. Play gives DialogResult.OK and Cancel gives Cancel.
     /// </summary>
-    public partial class RChallengeInfoDialog : BaseForm
+    public class RChallengeInfoDialog : PChallengeInfoDialog
     {
         public RChallengeInfoDialog(RandomChallenge challenge)
+            : base(new PictureChallenge(new PuzzleData(challenge.randomSettings.XSize, challenge.randomSettings.YSize)
+            {
+                Title = challenge.name,
+                Time = challenge.timeLimit,
+                Desc = challenge.desc
+            }))
         {
-            InitializeComponent();
-
-            lblTitle.Text = challenge.name;
-            lblSizeVal.Text = challenge.randomSettings.XSize + " x " + challenge.randomSettings.YSize;
-            lblTimeVal.Text = Functions.MSToText(challenge.timeLimit);
-            lblDesc.Text = challenge.desc;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            Close();
-        }
-
-        private void btnPlay_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.OK;
-            Close();
+            this.Name = "RChallengeInfoDialog";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "Random Challenge";
         }
     }
 }

@@ -132,12 +132,22 @@ namespace WCryptoPics2011.Tests
 
         public static T Get<T>(object target, string field)
         {
-            return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+            return (T)Field(target, field).GetValue(target);
         }
 
         public static void Set(object target, string field, object value)
         {
-            target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(target, value);
+            Field(target, field).SetValue(target, value);
+        }
+
+        private static FieldInfo Field(object target, string field)
+        {
+            Type type = target.GetType();
+            while (type.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) == null)
+            {
+                type = type.BaseType;
+            }
+            return type.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
         }
     }
 }
