@@ -139,14 +139,7 @@ namespace WCryptoPics2011.Tests
                 PuzzleData puzzle = TestSupport.Get<PuzzleData>(form, "puzzle");
                 int[,] before = puzzle.Block;
                 TestSupport.AnswerMessage("Regenerate puzzle?", DialogResult.Yes);
-                try
-                {
-                    TestSupport.Call(form, "miRestart_Click", form, EventArgs.Empty);
-                }
-                catch (NotImplementedException)
-                {
-                    // GamePanel.StartGame is still a stub on this branch; it runs after the new grid is made.
-                }
+                TestSupport.Call(form, "miRestart_Click", form, EventArgs.Empty);
                 Assert.NotSame(before, puzzle.Block);
                 Assert.Equal(new[] { 12, 8 }, new[] { puzzle.XSize, puzzle.YSize });
                 Assert.Equal(puzzle.Block, Solve(puzzle.Block));
