@@ -194,8 +194,8 @@ namespace WCryptoPics2011.Tests
             string info = null;
             using (MainForm form = new MainForm())
             {
-                // ChallengeDialog is internal: it is the only BaseForm shown here.
-                TestSupport.Answer<BaseForm>(d =>
+                // ChallengeDialog is internal, so it is found by its name.
+                TestSupport.Answer(f => f.GetType().Name == "ChallengeDialog", d =>
                 {
                     randoms = TestSupport.Get<GroupBox>(d, "gbRandom").Controls.OfType<BaseButton>().Select(b => b.Text).ToArray();
                     pictures = TestSupport.Get<GroupBox>(d, "gbPicture").Controls.OfType<BaseButton>().Select(b => b.Text).ToArray();

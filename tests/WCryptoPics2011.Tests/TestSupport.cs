@@ -17,6 +17,7 @@ namespace WCryptoPics2011.Tests
     {
         private static readonly List<KeyValuePair<Func<Form, bool>, Action<Form>>> answers = new List<KeyValuePair<Func<Form, bool>, Action<Form>>>();
         private static readonly HashSet<Form> answered = new HashSet<Form>();
+        private static Exception failure;
 
         /// <summary>
         /// Points Globals.appDataDir at a new temporary folder that holds a copy of the shipped
@@ -99,7 +100,16 @@ namespace WCryptoPics2011.Tests
                         Action<Form> next = answers[0].Value;
                         answered.Add(form);
                         answers.RemoveAt(0);
-                        next(form);
+                        try
+                        {
+                            next(form);
+                        }
+                        catch (Exception error)
+                        {
+                            // A failed answer closes its box, so the test fails instead of waiting.
+                            failure = error;
+                            form.Close();
+                        }
                         return;
                     }
                 }
@@ -108,12 +118,15 @@ namespace WCryptoPics2011.Tests
         }
 
         /// <summary>
-        /// Fails when an answer that a test queued was never used, and clears the queue.
+        /// Fails when an answer that a test queued failed or was never used, and clears the queue.
         /// </summary>
         public static void AssertAllAnswered()
         {
             int left = answers.Count;
+            Exception error = failure;
             answers.Clear();
+            failure = null;
+            if (error != null) throw error;
             Assert.Equal(0, left);
         }
 
