@@ -212,6 +212,7 @@ namespace WCryptoPics2011
             this.gridPanel.Name = "gridPanel";
             this.gridPanel.TabIndex = 0;
             this.gridPanel.GridUpdated += new System.EventHandler(this.gridPanel_GridUpdated);
+            this.gridPanel.Invalidated += new System.Windows.Forms.InvalidateEventHandler(this.gridPanel_Invalidated);
             this.gridPanel.UndoStateChanged += new System.EventHandler(this.gridPanel_UndoStateChanged);
             this.gridPanel.LoseLife += new System.EventHandler(this.gridPanel_LoseLife);
             this.gridPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.gridPanel_MouseMove);

@@ -455,6 +455,20 @@ namespace WCryptoPics2011
         }
 
         /// <summary>
+        /// The editor's Invert and Fix Ambiguities change the cells in place and only repaint the
+        /// grid, so while editing a repaint brings the clues and the small picture up to date.
+        /// </summary>
+        private void gridPanel_Invalidated(object sender, InvalidateEventArgs e)
+        {
+            if (gridPanel.Playing == PlayState.Editing && vCluePanel.Lines == gridPanel.XSize && hCluePanel.Lines == gridPanel.YSize)
+            {
+                vCluePanel.SetClues(CluePanel.MakeClues(gridPanel.displayBlock, true));
+                hCluePanel.SetClues(CluePanel.MakeClues(gridPanel.displayBlock, false));
+                miniGridPanel.Invalidate();
+            }
+        }
+
+        /// <summary>
         /// A wrong cell: one life less and the explosion. The game is lost when a game with lives
         /// has none left, or at once when a Minesweeper mine is hit.
         /// </summary>

@@ -398,7 +398,11 @@ namespace WCryptoPics2011
                         bmp.SetPixel(x, y, Block[x, y] == 1 ? Color.Black : Color.White);
                     }
                 }
-                bmp.Save(path, ImageFormat.Bmp);
+                // A FileStream, unlike GDI+, takes the backslashed paths that the file dialog can return.
+                using (FileStream stream = new FileStream(path, FileMode.Create))
+                {
+                    bmp.Save(stream, ImageFormat.Bmp);
+                }
             }
         }
     }

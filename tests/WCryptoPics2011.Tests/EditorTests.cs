@@ -1,0 +1,192 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WCryptoPics2011.Tests
+{
+    /// <summary>
+    /// The editor, puzzles made from a picture, and changing the rules during a library puzzle,
+    /// driven through MainForm's own handlers.
+    /// </summary>
+    public class EditorTests
+    {
+        /// <summary>
+        /// Answers the next Mono file dialog: picks the file type (0 = the first), types the file
+        /// name or path and presses the button.
+        /// </summary>
+        private static void AnswerFileDialog(string path, int type, string button)
+        {
+            TestSupport.Answer(f => f.GetType().Name == "DialogForm", d =>
+            {
+                ComboBox[] boxes = d.Controls.OfType<ComboBox>().OrderBy(c => c.Top).ToArray();
+                boxes.Last(c => c.DropDownStyle == ComboBoxStyle.DropDownList).SelectedIndex = type;
+                boxes.First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                d.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// A shown MainForm (the grid repaints only once it has a window), past the nag screen.
+        /// </summary>
+        private static MainForm ShowMainForm()
+        {
+            bool nagged = false;
+            TestSupport.Answer<NagDialog>(d => { nagged = true; d.Close(); });
+            MainForm form = new MainForm();
+            form.Show();
+            for (DateTime until = DateTime.Now.AddSeconds(10); !nagged && DateTime.Now < until; )
+            {
+                Application.DoEvents();
+            }
+            return form;
+        }
+
+        private static void Call(MainForm form, string handler)
+        {
+            TestSupport.Call(form, handler, form, EventArgs.Empty);
+        }
+
+        private static int[][] Clues(GamePanel game)
+        {
+            return TestSupport.Get<int[][]>(game.vCluePanel, "clues");
+        }
+
+        [Fact]
+        public void AnEditedPuzzleSavesListsPlaysAndSavesAsABitmap()
+        {
+            TestSupport.NewAppDir();
+            string bmp = TestSupport.DataPath("Puzzles", "Corners.bmp");
+            using (MainForm form = ShowMainForm())
+            {
+                GamePanel game = form.gamePanel;
+                GridPanel grid = game.gridPanel;
+                TestSupport.Call(TestSupport.Get<StartupScreen>(form, "startupScreen").editorPic, "OnClick", EventArgs.Empty);
+                Assert.Equal(PlayState.Editing, grid.Playing);
+                game.udXSize.Value = 12;
+                game.udYSize.Value = 8;
+                grid.BlackButton(0, 0);
+                grid.BlackButton(11, 7);
+                Call(form, "miAddWhiteBorder_Click");
+                Assert.Equal(new object[] { 14, 10, 0, 1, 1 }, new object[] { grid.XSize, grid.YSize, grid.displayBlock[0, 0], grid.displayBlock[1, 1], grid.displayBlock[12, 8] });
+                Call(form, "miCrop_Click");
+                Assert.Equal(new object[] { 12m, 8m, 1, 1 }, new object[] { game.udXSize.Value, game.udYSize.Value, grid.displayBlock[0, 0], grid.displayBlock[11, 7] });
+                Call(form, "miInvert_Click");
+                Assert.Equal(new[] { 7 }, Clues(game)[0]);
+
+                // Two white corners could be either diagonal: Remove (from Preferences) fixes it by taking black cells away.
+                TestSupport.Answer<PreferencesDialog>(d => { d.rdRemove.Checked = true; d.btnOK.PerformClick(); });
+                Call(form, "miPreferences_Click");
+                TestSupport.AnswerMessage("Ambiguities fixed", DialogResult.OK);
+                Call(form, "miFixAmbiguities_Click");
+                int[,] cells = (int[,])grid.displayBlock.Clone();
+                Assert.InRange(cells.Cast<int>().Sum(), 1, 93);
+                Assert.Equal(cells, Ambiguities.Solve(CluePanel.MakeClues(cells, false), CluePanel.MakeClues(cells, true)));
+                Assert.Equal(CluePanel.MakeClues(cells, true)[0], Clues(game)[0]);
+
+                TestSupport.Answer<InputPuzzleInfoDialog>(d => { TestSupport.Get<TextBox>(d, "txtTitle").Text = "Corners"; TestSupport.Get<Button>(d, "btnOK").PerformClick(); });
+                Call(form, "miEditPuzzleInfo_Click");
+                // A new puzzle's file dialog joins the name to the library folder as the program wrote it, with backslashes.
+                AnswerFileDialog("Corners.bmp", 1, "Save");
+                TestSupport.Call(form, "MainForm_KeyDown", form, new KeyEventArgs(Keys.Control | Keys.S));
+                AnswerFileDialog("Corners.cry", 0, "Save");
+                Call(form, "miSavePuzzle_Click");
+
+                TestSupport.Answer<LoadPuzzleForm>(d => { d.puzzleListBox.SelectedItem = "Corners"; d.btnPlay.PerformClick(); });
+                Call(form, "miLoadPuzzle_Click");
+                Assert.Equal(new object[] { PlayState.Playing, cells }, new object[] { grid.Playing, grid.realBlock });
+                TestSupport.AnswerMessage("This will end the current game", DialogResult.OK);
+                Call(form, "miEditThisPuzzle_Click");
+                Assert.Equal(new object[] { PlayState.Editing, cells }, new object[] { grid.Playing, grid.displayBlock });
+            }
+            TestSupport.AssertAllAnswered();
+            using (Bitmap picture = new Bitmap(bmp))
+            {
+                Assert.Equal(new Size(12, 8), picture.Size);
+                Assert.Equal(Color.Black.ToArgb(), picture.GetPixel(1, 1).ToArgb());
+            }
+        }
+
+        [Fact]
+        public void APictureMakesAGridThatFollowsToleranceInvertAndRatioAndSavesPlaysAndEdits()
+        {
+            TestSupport.NewAppDir();
+            // 40 x 20: black left half, white, then a dark grey quarter (39% bright).
+            string png = TestSupport.DataPath("half.png");
+            using (Bitmap picture = new Bitmap(40, 20))
+            using (Graphics g = Graphics.FromImage(picture))
+            {
+                g.Clear(Color.White);
+                g.FillRectangle(Brushes.Black, 0, 0, 20, 20);
+                using (SolidBrush grey = new SolidBrush(Color.FromArgb(100, 100, 100)))
+                {
+                    g.FillRectangle(grey, 30, 0, 10, 20);
+                }
+                picture.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            Func<GameFromImageDialog, string> row = d => string.Concat(Enumerable.Range(0, d.puzzle.XSize).Select(x => d.puzzle.Block[x, 0]));
+            string[] rows = new string[4];
+            int[,] made = null;
+            using (MainForm form = new MainForm())
+            {
+                TestSupport.Answer<GameFromImageDialog>(d =>
+                {
+                    d.btnLoad.PerformClick();
+                    rows[0] = row(d);
+                    TestSupport.Get<TrackBar>(d, "toleranceTrackBar").Value = 30;
+                    rows[1] = row(d);
+                    d.chkInvert.Checked = true;
+                    rows[2] = row(d);
+                    d.chkInvert.Checked = false;
+                    TestSupport.Get<NumericUpDown>(d, "udXSize").Value = 20;
+                    TestSupport.Get<Button>(d, "btnRatio").PerformClick();
+                    rows[3] = d.puzzle.XSize + "x" + d.puzzle.YSize;
+                    d.btnFixNow.PerformClick();
+                    Assert.False(d.btnFixNow.Enabled);
+                    d.btnSave.PerformClick();
+                    made = d.puzzle.Block;
+                    d.btnPlay.PerformClick();
+                });
+                AnswerFileDialog(png, 0, "Open");
+                TestSupport.Answer<InputPuzzleInfoDialog>(d => { TestSupport.Get<TextBox>(d, "txtTitle").Text = "Half"; TestSupport.Get<Button>(d, "btnOK").PerformClick(); });
+                AnswerFileDialog("Half.cry", 0, "Save");
+                form.OpenImageDialog();
+                Assert.Equal(new[] { "1111100011", "1111100000", "0000011111", "20x10" }, rows);
+                Assert.True(File.Exists(TestSupport.DataPath("Puzzles", "Half.cry")));
+                Assert.Equal(new object[] { PlayState.Playing, made }, new object[] { form.gamePanel.gridPanel.Playing, form.gamePanel.gridPanel.realBlock });
+
+                // The dialog opens again on the same picture and settings.
+                TestSupport.Answer<GameFromImageDialog>(d => d.btnEdit.PerformClick());
+                form.OpenImageDialog();
+                Assert.Equal(new object[] { PlayState.Editing, made }, new object[] { form.gamePanel.gridPanel.Playing, form.gamePanel.gridPanel.displayBlock });
+            }
+            TestSupport.AssertAllAnswered();
+        }
+
+        [Fact]
+        public void NewRulesInPreferencesRestartALibraryPuzzleOnlyWhenAccepted()
+        {
+            TestSupport.NewAppDir();
+            using (MainForm form = new MainForm())
+            {
+                GridPanel grid = form.gamePanel.gridPanel;
+                TestSupport.Answer<LoadPuzzleForm>(d => { d.puzzleListBox.SelectedItem = "Heart"; d.btnPlay.PerformClick(); });
+                Call(form, "miLoadPuzzle_Click");
+                grid.WhiteButton(0, 0);
+
+                TestSupport.Answer<PreferencesDialog>(d => { d.cbRules.SelectedIndex = (int)GameRules.Arcade_Easy; d.btnOK.PerformClick(); });
+                TestSupport.AnswerMessage("Restart puzzle with new rules?", DialogResult.Cancel);
+                Call(form, "miPreferences_Click");
+                Assert.Equal(new object[] { GameRules.Arcade_Easy, GameRules.Standard, 2 }, new object[] { TestSupport.Get<Options>(form, "options").Rules, grid.Rules, grid.displayBlock[0, 0] });
+
+                TestSupport.Answer<PreferencesDialog>(d => { d.cbRules.SelectedIndex = (int)GameRules.Arcade_Hard; d.btnOK.PerformClick(); });
+                TestSupport.AnswerMessage("Restart puzzle with new rules?", DialogResult.OK);
+                Call(form, "miPreferences_Click");
+                Assert.Equal(new object[] { GameRules.Arcade_Hard, 3, 0, PlayState.Playing }, new object[] { grid.Rules, form.gamePanel.Lives, grid.displayBlock[0, 0], grid.Playing });
+            }
+            TestSupport.AssertAllAnswered();
+        }
+    }
+}
