@@ -37,6 +37,8 @@ namespace WCryptoPics2011
             udYSize.Value = imageSettings.YSize;
             toleranceTrackBar.Value = imageSettings.Tolerance;
             chkInvert.Checked = imageSettings.Invert;
+            settings.ImageFile = imageSettings.ImageFile;
+            settings.ImageDirectory = imageSettings.ImageDirectory;
 
             if (System.IO.File.Exists(imageSettings.ImageFile))
                 LoadImage(imageSettings.ImageFile, false);

@@ -14,21 +14,6 @@ namespace WCryptoPics2011.Tests
     public class EditorTests
     {
         /// <summary>
-        /// Answers the next Mono file dialog: picks the file type (0 = the first), types the file
-        /// name or path and presses the button.
-        /// </summary>
-        private static void AnswerFileDialog(string path, int type, string button)
-        {
-            TestSupport.Answer(f => f.GetType().Name == "DialogForm", d =>
-            {
-                ComboBox[] boxes = d.Controls.OfType<ComboBox>().OrderBy(c => c.Top).ToArray();
-                boxes.Last(c => c.DropDownStyle == ComboBoxStyle.DropDownList).SelectedIndex = type;
-                boxes.First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                d.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
-            });
-        }
-
-        /// <summary>
         /// A shown MainForm (the grid repaints only once it has a window), past the nag screen.
         /// </summary>
         private static MainForm ShowMainForm()
@@ -89,9 +74,9 @@ namespace WCryptoPics2011.Tests
                 TestSupport.Answer<InputPuzzleInfoDialog>(d => { TestSupport.Get<TextBox>(d, "txtTitle").Text = "Corners"; TestSupport.Get<Button>(d, "btnOK").PerformClick(); });
                 Call(form, "miEditPuzzleInfo_Click");
                 // A new puzzle's file dialog joins the name to the library folder as the program wrote it, with backslashes.
-                AnswerFileDialog("Corners.bmp", 1, "Save");
+                TestSupport.AnswerFileDialog("Corners.bmp", "Save", 1);
                 TestSupport.Call(form, "MainForm_KeyDown", form, new KeyEventArgs(Keys.Control | Keys.S));
-                AnswerFileDialog("Corners.cry", 0, "Save");
+                TestSupport.AnswerFileDialog("Corners.cry", "Save");
                 Call(form, "miSavePuzzle_Click");
 
                 TestSupport.Answer<LoadPuzzleForm>(d => { d.puzzleListBox.SelectedItem = "Corners"; d.btnPlay.PerformClick(); });
@@ -131,9 +116,10 @@ namespace WCryptoPics2011.Tests
             int[,] made = null;
             using (MainForm form = new MainForm())
             {
+                // The dialog opens on the last picture chosen.
+                TestSupport.Get<ImageGameSettings>(form, "imageSettings").ImageFile = png;
                 TestSupport.Answer<GameFromImageDialog>(d =>
                 {
-                    d.btnLoad.PerformClick();
                     rows[0] = row(d);
                     TestSupport.Get<TrackBar>(d, "toleranceTrackBar").Value = 30;
                     rows[1] = row(d);
@@ -149,9 +135,8 @@ namespace WCryptoPics2011.Tests
                     made = d.puzzle.Block;
                     d.btnPlay.PerformClick();
                 });
-                AnswerFileDialog(png, 0, "Open");
                 TestSupport.Answer<InputPuzzleInfoDialog>(d => { TestSupport.Get<TextBox>(d, "txtTitle").Text = "Half"; TestSupport.Get<Button>(d, "btnOK").PerformClick(); });
-                AnswerFileDialog("Half.cry", 0, "Save");
+                TestSupport.AnswerFileDialog("Half.cry", "Save");
                 form.OpenImageDialog();
                 Assert.Equal(new[] { "1111100011", "1111100000", "0000011111", "20x10" }, rows);
                 Assert.True(File.Exists(TestSupport.DataPath("Puzzles", "Half.cry")));

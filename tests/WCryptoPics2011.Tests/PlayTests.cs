@@ -35,34 +35,6 @@ namespace WCryptoPics2011.Tests
             return form;
         }
 
-        /// <summary>
-        /// Answers the next Mono file dialog: types the path and presses the button.
-        /// </summary>
-        private static void AnswerFileDialog(string path, string button)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms)
-                {
-                    if (form.Visible && form.GetType().Name == "DialogForm")
-                    {
-                        timer.Dispose();
-                        foreach (Control c in form.Controls)
-                        {
-                            if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = path;
-                        }
-                        foreach (Control c in form.Controls)
-                        {
-                            if (c is Button && c.Text == button) ((Button)c).PerformClick();
-                        }
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-        }
-
         private static string AllText(Control control)
         {
             string text = control.Text;
@@ -208,14 +180,14 @@ namespace WCryptoPics2011.Tests
             game.startTime = DateTime.Now.AddSeconds(-65);
             int[,] cells = (int[,])grid.displayBlock.Clone();
             string path = TestSupport.DataPath("SavedGames", "game.sav");
-            AnswerFileDialog(path, "Save");
+            TestSupport.AnswerFileDialog(path, "Save");
             TestSupport.Call(form, "SaveGame");
             Assert.True(File.Exists(path));
 
             TestSupport.Get<Options>(form, "options").Rules = GameRules.Standard;
             TestSupport.Call(form, "SetGameType", GameType.File);
             TestSupport.Call(form, "StartGame", puzzle, MenuMode.Standard);
-            AnswerFileDialog(path, "Open");
+            TestSupport.AnswerFileDialog(path, "Open");
             TestSupport.Call(form, "LoadGame");
 
             Assert.Equal(cells, grid.displayBlock);

@@ -131,12 +131,7 @@ namespace WCryptoPics2011.Tests
                     afterAdd = d.puzzleListBox.Items.Cast<string>().ToArray();
                     d.Close();
                 });
-                // Mono's file dialog: type the path into the file-name box and press Open.
-                TestSupport.Answer(f => f.Controls.OfType<Button>().Any(b => b.Text == "Open"), d =>
-                {
-                    d.Controls.Cast<Control>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = extra;
-                    d.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                });
+                TestSupport.AnswerFileDialog(extra, "Open");
                 Click(TestSupport.Get<StartupScreen>(form, "startupScreen").startGamePic);
             }
             TestSupport.AssertAllAnswered();

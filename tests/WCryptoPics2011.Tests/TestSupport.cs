@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -74,6 +75,34 @@ namespace WCryptoPics2011.Tests
         public static void AnswerMessage(string contains, DialogResult result)
         {
             Answer(f => f.GetType().Name == "MessageBoxForm" && MessageText(f).Contains(contains), f => f.DialogResult = result);
+        }
+
+        /// <summary>
+        /// Answers the next of Mono's file dialogs: picks the file type (0 is the first), types
+        /// the name or path and presses the button, again until the dialog takes it (it may still
+        /// be filling its list when it shows).
+        /// </summary>
+        public static void AnswerFileDialog(string path, string button, int type = 0)
+        {
+            Answer(f => f.GetType().Name == "DialogForm", d =>
+            {
+                ComboBox[] boxes = d.Controls.OfType<ComboBox>().OrderBy(c => c.Top).ToArray();
+                boxes.Last(c => c.DropDownStyle == ComboBoxStyle.DropDownList).SelectedIndex = type;
+                Timer retry = new Timer { Interval = 300 };
+                EventHandler press = (s, e) =>
+                {
+                    if (!d.Visible)
+                    {
+                        retry.Dispose();
+                        return;
+                    }
+                    boxes.First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    d.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+                };
+                retry.Tick += press;
+                press(null, null);
+                retry.Start();
+            });
         }
 
         public static string MessageText(Form box)
