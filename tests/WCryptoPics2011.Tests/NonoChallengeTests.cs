@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using WCryptoPics2011.BaseControls;
@@ -6,104 +8,175 @@ using Xunit;
 
 namespace WCryptoPics2011.Tests
 {
+    /// <summary>
+    /// Nonosweeper Beginner and Challenge Mode played to their ends through MainForm's handlers.
+    /// </summary>
     public class NonoChallengeTests
     {
         /// <summary>
-        /// Uncovers (Minesweeper) or fills (other rules) every cell that the solution asks for.
+        /// The cells whose solution value is the one given, listed before any of them is clicked:
+        /// the last click may end the game and start another on the same grid.
         /// </summary>
-        private static void Solve(GridPanel grid)
+        private static List<int[]> Cells(GridPanel grid, int value)
         {
+            List<int[]> cells = new List<int[]>();
             for (int x = 0; x < grid.XSize; x++)
-            {
                 for (int y = 0; y < grid.YSize; y++)
-                {
-                    if (grid.Rules == GameRules.Minesweeper && grid.realBlock[x, y] == 0) grid.WhiteButton(x, y);
-                    if (grid.Rules != GameRules.Minesweeper && grid.realBlock[x, y] == 1) grid.BlackButton(x, y);
-                }
-            }
+                    if (grid.realBlock[x, y] == value) cells.Add(new[] { x, y });
+            return cells;
         }
 
-        private static void Click(Form form, string handler)
+        /// <summary>
+        /// Uncovers every safe cell of a Nonosweeper game, as right clicks do, after the given time.
+        /// </summary>
+        private static void Sweep(MainForm form, int seconds)
         {
-            TestSupport.Call(form, handler, form, EventArgs.Empty);
+            form.gamePanel.startTime = DateTime.Now.AddSeconds(-seconds - 0.2);
+            foreach (int[] c in Cells(form.gamePanel.gridPanel, 0)) form.gamePanel.gridPanel.WhiteButton(c[0], c[1]);
         }
 
-        private static BaseButton[] Ladder(Form challenges, string box)
+        private static string[] Beginner(NonoBestTimesDialog d)
         {
-            return TestSupport.Get<GroupBox>(challenges, box).Controls.OfType<BaseButton>().ToArray();
+            string[] shown = { TestSupport.Get<Label>(d, "lblTime0").Text, TestSupport.Get<Label>(d, "lblName0").Text };
+            d.Close();
+            return shown;
+        }
+
+        /// <summary>
+        /// ChallengeDialog is internal, so it is found by its name.
+        /// </summary>
+        private static void AnswerChallenges(Action<Form> act)
+        {
+            TestSupport.Answer(f => f.GetType().Name == "ChallengeDialog", act);
+        }
+
+        private static BaseButton[] Ladder(Form dialog, string box)
+        {
+            return TestSupport.Get<GroupBox>(dialog, box).Controls.OfType<BaseButton>().ToArray();
+        }
+
+        /// <summary>
+        /// How many random and picture challenges the dialog lets the player start.
+        /// </summary>
+        private static int[] Playable(Form dialog)
+        {
+            return new[] { Ladder(dialog, "gbRandom").Count(b => b.Enabled), Ladder(dialog, "gbPicture").Count(b => b.Enabled) };
+        }
+
+        private static void StartStarTier(MainForm form)
+        {
+            AnswerChallenges(d => Ladder(d, "gbRandom")[0].PerformClick());
+            TestSupport.Answer<RChallengeInfoDialog>(d => d.btnPlay.PerformClick());
+            TestSupport.Call(form, "miChallengeMode_Click", form, EventArgs.Empty);
         }
 
         [Fact]
-        public void NonosweeperBeginnerWinsWithABestTimeKeptAfterARestartAndLosesOnAMine()
+        public void NonosweeperBeginnerKeepsABestTimeAcrossARestartWhileASlowerWinOrAMineDoesNot()
         {
             TestSupport.NewAppDir();
+            string[] best = null, listed = null;
+            string slower = null;
             using (MainForm form = new MainForm())
             {
+                TestSupport.AnswerMessage("only Nonosweeper Beginner", DialogResult.OK);
+                TestSupport.Call(form, "miNonoIntermediate_Click", form, EventArgs.Empty);
+
+                TestSupport.Answer<NewNonosweeperDialog>(d => d.btnBeginner.PerformClick());
+                TestSupport.Call(TestSupport.Get<StartupScreen>(form, "startupScreen").nonosweeperPic, "OnClick", EventArgs.Empty);
                 GridPanel grid = form.gamePanel.gridPanel;
-                Click(form, "miNonoBeginner_Click");
-                Assert.Equal(new object[] { GameRules.Minesweeper, 6, 6, PlayState.Playing }, new object[] { grid.Rules, grid.XSize, grid.YSize, grid.Playing });
-                bool shown = false;
-                TestSupport.Answer<EnterNameDialog>(d => { d.txtName.Text = "Neo"; d.DialogResult = DialogResult.OK; });
-                TestSupport.Answer<NonoBestTimesDialog>(d => { shown = true; d.Close(); });
-                Solve(grid);
+                Assert.Equal(new object[] { 6, 6, GameRules.Minesweeper, PlayState.Playing }, new object[] { grid.XSize, grid.YSize, grid.Rules, grid.Playing });
+                TestSupport.Answer<EnterNameDialog>(d => { d.txtName.Text = "Ada"; TestSupport.Get<Button>(d, "btnOK").PerformClick(); });
+                TestSupport.Answer<NonoBestTimesDialog>(d => best = Beginner(d));
+                Sweep(form, 30);
                 TestSupport.AssertAllAnswered();
-                Assert.True(shown);
-                Assert.Equal(PlayState.GameEnded, grid.Playing);
-
-                Click(form, "miNonoBeginner_Click");
-                int mine = Enumerable.Range(0, 36).First(i => grid.realBlock[i % 6, i / 6] == 1);
-                grid.WhiteButton(mine % 6, mine / 6);
-                Assert.Equal(PlayState.GameEnded, grid.Playing);
-                Assert.Equal(3, grid.displayBlock[mine % 6, mine / 6]);
             }
+            Assert.Equal(new[] { "30 seconds", "Ada" }, best);
+            string[] saved = { "NonosweeperTimes 1", "Ada", "30", "Anonymous", "999", "Anonymous", "999" };
+            Assert.Equal(saved, File.ReadAllLines(TestSupport.DataPath("nstimes.dat")));
+
             using (MainForm form = new MainForm())
             {
-                Assert.Equal("Neo", TestSupport.Get<string[]>(form, "nonoBestName")[0]);
-                Assert.True(TestSupport.Get<int[]>(form, "nonoBestTime")[0] < 999);
+                TestSupport.Call(form, "miNonoBeginner_Click", form, EventArgs.Empty);
+                TestSupport.Answer<NonoCompletedDialog>(d => { slower = d.lblText.Text; d.btnHiScores.PerformClick(); d.Close(); });
+                TestSupport.Answer<NonoBestTimesDialog>(d => listed = Beginner(d));
+                Sweep(form, 40);
+                TestSupport.AssertAllAnswered();
+
+                TestSupport.Call(form, "miNonoBeginner_Click", form, EventArgs.Empty);
+                GridPanel grid = form.gamePanel.gridPanel;
+                int[] mine = Cells(grid, 1)[0];
+                grid.WhiteButton(mine[0], mine[1]);
+                Assert.Equal(new object[] { PlayState.GameEnded, 3 }, new object[] { grid.Playing, grid.displayBlock[mine[0], mine[1]] });
             }
+            TestSupport.AssertAllAnswered();
+            Assert.Equal("Nonosweeper Beginner completed in 40 seconds.", slower);
+            Assert.Equal(new[] { "30 seconds", "Ada" }, listed);
+            Assert.Equal(saved, File.ReadAllLines(TestSupport.DataPath("nstimes.dat")));
         }
 
         [Fact]
-        public void AWonChallengeUnlocksTheNextAfterARestartAndOneLostOnTimeReturnsToTheList()
+        public void WinningTheFirstRandomAndPictureChallengesUnlocksTheSecondOfEachAlsoAfterARestart()
         {
             TestSupport.NewAppDir();
-            bool randomTwo = false, pictureTwo = false, backToList = false;
+            List<string> texts = new List<string>();
+            int[] afterRandom = null, afterPicture = null, afterRestart = null;
             using (MainForm form = new MainForm())
             {
+                StartStarTier(form);
                 GridPanel grid = form.gamePanel.gridPanel;
-                // STAR TIER, the first random challenge, won: the list shows again.
-                TestSupport.Answer(f => f.GetType().Name == "ChallengeDialog", d => Ladder(d, "gbRandom")[0].PerformClick());
-                TestSupport.Answer<RChallengeInfoDialog>(d => TestSupport.Get<Button>(d, "btnPlay").PerformClick());
-                Click(form, "miChallengeMode_Click");
-                Assert.Equal(new object[] { GameRules.Arcade_Hard, 3, 3 }, new object[] { grid.Rules, grid.XSize, grid.YSize });
-                TestSupport.Answer<GridCompleteForm>(d => d.Close());
-                TestSupport.Answer(f => f.GetType().Name == "ChallengeDialog", d => { randomTwo = Ladder(d, "gbRandom")[1].Enabled; d.Close(); });
-                Solve(grid);
+                Assert.Equal(new object[] { 3, 3, GameRules.Arcade_Hard }, new object[] { grid.XSize, grid.YSize, grid.Rules });
+                TestSupport.Answer<GridCompleteForm>(f => { texts.Add(f.lblText.Text); f.Close(); });
+                AnswerChallenges(d => { afterRandom = Playable(d); Ladder(d, "gbPicture")[0].PerformClick(); });
+                TestSupport.Answer<PChallengeInfoDialog>(d => d.btnPlay.PerformClick());
+                form.gamePanel.startTime = DateTime.Now.AddSeconds(-10.5);
+                foreach (int[] c in Cells(grid, 1)) grid.BlackButton(c[0], c[1]);
+                TestSupport.AssertAllAnswered();
 
-                // Picture challenge 1, played from its file and won.
-                TestSupport.Answer(f => f.GetType().Name == "ChallengeDialog", d => Ladder(d, "gbPicture")[0].PerformClick());
-                TestSupport.Answer<PChallengeInfoDialog>(d => TestSupport.Get<Button>(d, "btnPlay").PerformClick());
-                Click(form, "miChallengeMode_Click");
+                // SMILE, drawn as in Challenge/challenge1.cry.
+                string[] rows = { "01010", "01010", "00000", "11111", "01110" };
                 Assert.Equal(new object[] { 5, 5, PlayState.Playing }, new object[] { grid.XSize, grid.YSize, grid.Playing });
-                TestSupport.Answer<GridCompleteForm>(d => d.Close());
-                TestSupport.Answer(f => f.GetType().Name == "ChallengeDialog", d => { pictureTwo = Ladder(d, "gbPicture")[1].Enabled; d.Close(); });
-                Solve(grid);
-
-                // Picture challenge 2 runs out of time: the list shows again.
-                TestSupport.Answer(f => f.GetType().Name == "ChallengeDialog", d => Ladder(d, "gbPicture")[1].PerformClick());
-                TestSupport.Answer<PChallengeInfoDialog>(d => TestSupport.Get<Button>(d, "btnPlay").PerformClick());
-                Click(form, "miChallengeMode_Click");
-                TestSupport.Answer(f => f.GetType().Name == "ChallengeDialog", d => { backToList = true; d.Close(); });
-                form.gamePanel.startTime = DateTime.Now.AddHours(-1);
-                Click(form, "timer_Tick");
+                TestSupport.Answer<GridCompleteForm>(f => { texts.Add(f.lblText.Text); f.Close(); });
+                AnswerChallenges(d => { afterPicture = Playable(d); d.DialogResult = DialogResult.Cancel; });
+                form.gamePanel.startTime = DateTime.Now.AddSeconds(-10.5);
+                for (int y = 0; y < 5; y++)
+                    for (int x = 0; x < 5; x++)
+                        if (rows[y][x] == '1') grid.BlackButton(x, y);
                 TestSupport.AssertAllAnswered();
-                Assert.Equal(PlayState.GameEnded, grid.Playing);
             }
-            Assert.True(randomTwo && pictureTwo && backToList);
             using (MainForm form = new MainForm())
             {
-                ChallengeData data = TestSupport.Get<ChallengeData>(form, "challengeData");
-                Assert.Equal(new[] { 1, 1 }, new[] { data.rChallengesComplete, data.pChallengesComplete });
+                AnswerChallenges(d => { afterRestart = Playable(d); d.DialogResult = DialogResult.Cancel; });
+                TestSupport.Call(form, "miChallengeMode_Click", form, EventArgs.Empty);
+            }
+            TestSupport.AssertAllAnswered();
+
+            Assert.Equal("STAR TIER completed with 1:49 remaining!\r\n\r\nNow you can play EEZYWUN!", texts[0]);
+            Assert.Equal("SMILE completed with 1:49 remaining!\r\n\r\nNow you can play THIS WAY UP!", texts[1]);
+            Assert.Equal(new[] { 2, 1 }, afterRandom);
+            Assert.Equal(new[] { 2, 2 }, afterPicture);
+            Assert.Equal(new[] { 2, 2 }, afterRestart);
+        }
+
+        [Fact]
+        public void AChallengeLostOnTimeGoesBackToTheChallengeList()
+        {
+            TestSupport.NewAppDir();
+            using (MainForm form = new MainForm())
+            {
+                StartStarTier(form);
+                GamePanel game = form.gamePanel;
+                Assert.Equal(3, game.MaxLives);
+                game.startTime = DateTime.Now.AddSeconds(-119);
+                TestSupport.Call(form, "timer_Tick", null, EventArgs.Empty);
+                Assert.Equal(PlayState.Playing, game.gridPanel.Playing);
+
+                int[] playable = null;
+                AnswerChallenges(d => { playable = Playable(d); d.DialogResult = DialogResult.Cancel; });
+                game.startTime = DateTime.Now.AddSeconds(-122);
+                TestSupport.Call(form, "timer_Tick", null, EventArgs.Empty);
+                TestSupport.AssertAllAnswered();
+                Assert.Equal(new[] { 1, 1 }, playable);
+                Assert.Equal(PlayState.GameEnded, game.gridPanel.Playing);
             }
         }
     }
