@@ -26,6 +26,8 @@ namespace WCryptoPics2011
             int first = -1;
             int best = int.MaxValue;
             int roundsSinceBest = 0;
+            Point taken = new Point(-1, -1);
+            int takenFrom = 0;
             while (true)
             {
                 if (worker != null && worker.CancellationPending)
@@ -48,6 +50,15 @@ namespace WCryptoPics2011
                     }
                 }
                 int undecided = filled.Count + empty.Count;
+                if (taken.X >= 0 && undecided >= takenFrom)
+                {
+                    // The block that Remove took away did not help: it goes back, and blocks are moved, or
+                    // added when moving stalls, as for Move.
+                    grid[taken.X, taken.Y] = 1;
+                    taken.X = -1;
+                    continue;
+                }
+                taken.X = -1;
                 if (first < 0) first = undecided;
                 if (worker != null) worker.ReportProgress(first == 0 ? 100 : Math.Max(0, 100 * (first - undecided) / first));
                 if (undecided == 0) return;
@@ -66,12 +77,13 @@ namespace WCryptoPics2011
                 int changes = Math.Max(1, undecided / 20);
                 Shuffle(filled);
                 Shuffle(empty);
-                if (method == AmbiguitiesFixMethodEnum.Remove)
+                if (method == AmbiguitiesFixMethodEnum.Remove && roundsSinceBest == 0 && filled.Count > 0)
                 {
-                    for (int i = 0; i < changes && i < filled.Count; i++)
-                    {
-                        grid[filled[i].X, filled[i].Y] = 0;
-                    }
+                    // After each step forward one block is taken away, and kept away only if that
+                    // leaves fewer cells undecided.
+                    taken = filled[0];
+                    takenFrom = undecided;
+                    grid[taken.X, taken.Y] = 0;
                 }
                 else if (method == AmbiguitiesFixMethodEnum.Add || roundsSinceBest >= 10)
                 {

@@ -203,6 +203,7 @@ namespace WCryptoPics2011
       {
          if (gamePanel.gridPanel.Playing == PlayState.Editing)
          {
+            puzzle.Block = gamePanel.gridPanel.displayBlock;
             SavePuzzle(puzzle);
          }
          else if (gamePanel.gridPanel.Playing == PlayState.Playing)
@@ -235,14 +236,14 @@ namespace WCryptoPics2011
                }
                if (dlgSave.ShowDialog() == DialogResult.OK)
                {
-                  savePuzzle.FileName = dlgSave.FileName;
                   if (dlgSave.FilterIndex == 1)
                   {
+                     savePuzzle.FileName = dlgSave.FileName;
                      savePuzzle.Save(savePuzzle.FileName);
                   }
                   else
                   {
-                     savePuzzle.SaveAsBitmap(savePuzzle.FileName);
+                     savePuzzle.SaveAsBitmap(dlgSave.FileName);
                   }
                }
             }
@@ -325,10 +326,10 @@ namespace WCryptoPics2011
          }
          else
          {
+            options.FixAmbiguities = dlg.chkAmbiguities.Checked;
             if (this.GenerateRandomGrid(dlg.settings, options.AmbFixMethod))
             {
                randomSettings = dlg.settings;
-               options.FixAmbiguities = dlg.chkAmbiguities.Checked;
                SetGameType(GameType.Random);
                StartGame(puzzle, MenuMode.Random);
                dlg.Close();
@@ -1543,12 +1544,12 @@ namespace WCryptoPics2011
          {
             this.OpenNewGameDialog();
          }
-         if (e.Control && (e.KeyData & Keys.T) == Keys.T) //Timer
+         if (e.Control && e.KeyCode == Keys.T) //Timer
          {
             options.ShowTimer = !options.ShowTimer;
             this.UpdateTimerDisplay();
          }
-         if (e.Control && (e.KeyData & Keys.S) == Keys.S && gamePanel.gridPanel.Playing == PlayState.Editing) //Save puzzle
+         if (e.Control && e.KeyCode == Keys.S && gamePanel.gridPanel.Playing == PlayState.Editing) //Save puzzle
          {
             this.miSavePuzzle_Click(this, null);
          }

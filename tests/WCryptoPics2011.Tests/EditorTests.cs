@@ -95,6 +95,50 @@ namespace WCryptoPics2011.Tests
         }
 
         [Fact]
+        public void TheToolbarSaveTakesTheGridAfterUndoCtrlWSavesNothingAndABitmapExportKeepsThePuzzlesFile()
+        {
+            TestSupport.NewAppDir();
+            string cry = TestSupport.DataPath("Puzzles", "Dot.cry");
+            string bmp = TestSupport.DataPath("Puzzles", "Dot.bmp");
+            PuzzleData saved = new PuzzleData();
+            using (MainForm form = ShowMainForm())
+            {
+                GridPanel grid = form.gamePanel.gridPanel;
+                TestSupport.Call(TestSupport.Get<StartupScreen>(form, "startupScreen").editorPic, "OnClick", EventArgs.Empty);
+                form.gamePanel.udXSize.Value = 3;
+                form.gamePanel.udYSize.Value = 2;
+                grid.BlackButton(0, 0);
+                grid.SaveUndoPos();
+                grid.BlackButton(1, 0);
+                Call(form, "miUndo_Click");
+                TestSupport.Answer<InputPuzzleInfoDialog>(d => { TestSupport.Get<TextBox>(d, "txtTitle").Text = "Dot"; TestSupport.Get<Button>(d, "btnOK").PerformClick(); });
+                TestSupport.AnswerFileDialog("Dot.cry", "Save");
+                Call(form, "btnSaveIcon_Click");
+                Assert.True(saved.Load(cry, true));
+                Assert.Equal(new int[,] { { 1, 0 }, { 0, 0 }, { 0, 0 } }, saved.Block);
+
+                TestSupport.AnswerFileDialog("Dot.bmp", "Save", 1);
+                TestSupport.Call(form, "MainForm_KeyDown", form, new KeyEventArgs(Keys.Control | Keys.W));
+                Assert.False(File.Exists(bmp));
+                TestSupport.Call(form, "MainForm_KeyDown", form, new KeyEventArgs(Keys.Control | Keys.S));
+
+                // A win writes the best time to the puzzle's own file, not to the exported bitmap.
+                Call(form, "miPlayPuzzle_Click");
+                form.gamePanel.startTime = DateTime.Now.AddSeconds(-5);
+                TestSupport.Answer<GridCompleteForm>(f => f.Close());
+                grid.BlackButton(0, 0);
+                Assert.Equal(PlayState.GameEnded, grid.Playing);
+            }
+            TestSupport.AssertAllAnswered();
+            using (Bitmap picture = new Bitmap(bmp))
+            {
+                Assert.Equal(new Size(3, 2), picture.Size);
+            }
+            Assert.True(saved.Load(cry, true));
+            Assert.InRange(saved.Time, 5000, 60000);
+        }
+
+        [Fact]
         public void APictureMakesAGridThatFollowsToleranceInvertAndRatioAndSavesPlaysAndEdits()
         {
             TestSupport.NewAppDir();

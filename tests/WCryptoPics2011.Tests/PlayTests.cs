@@ -150,6 +150,8 @@ namespace WCryptoPics2011.Tests
             TestSupport.Call(form, "miPuzzleInfo_Click", null, EventArgs.Empty);
             Assert.Contains("Size: 3 x 2", info);
 
+            TestSupport.Call(form, "MainForm_KeyDown", form, new KeyEventArgs(Keys.Control | Keys.W));
+            Assert.False(TestSupport.Get<TimerWindow>(form, "timerWindow").Visible);
             TestSupport.Call(form, "MainForm_KeyDown", form, new KeyEventArgs(Keys.Control | Keys.T));
             Assert.True(TestSupport.Get<TimerWindow>(form, "timerWindow").Visible);
 

@@ -40,6 +40,49 @@ namespace WCryptoPics2011.Tests
         }
 
         [Fact]
+        public void TheDialogsFixAmbiguitiesTickDecidesForThePuzzleThatTheSameOKMakes()
+        {
+            TestSupport.NewAppDir();
+            using (MainForm form = new MainForm())
+            {
+                foreach (bool fix in new[] { false, true })
+                {
+                    TestSupport.Answer<RandomGameDialog>(d =>
+                    {
+                        TestSupport.Get<NumericUpDown>(d, "udXSize").Value = 30;
+                        TestSupport.Get<NumericUpDown>(d, "udYSize").Value = 30;
+                        TestSupport.Get<TrackBar>(d, "blackPctTrackBar").Value = 50;
+                        d.chkAmbiguities.Checked = fix;
+                        d.btnOK.PerformClick();
+                    });
+                    form.OpenRandomPuzzleDialog();
+                    int[,] grid = TestSupport.Get<PuzzleData>(form, "puzzle").Block;
+                    Assert.Equal(30, grid.GetLength(0));
+                    Assert.Equal(fix, grid.Cast<int>().SequenceEqual(Solve(grid).Cast<int>()));
+                }
+            }
+            TestSupport.AssertAllAnswered();
+        }
+
+        [Fact]
+        public void RemovingKeepsMostOfAWhiteNoisePicture()
+        {
+            TestSupport.NewAppDir();
+            using (MainForm form = new MainForm())
+            {
+                RandomGameSettings settings = new RandomGameSettings(30, 30, 50, RandomShapes.White_Noise, GameRules.Standard);
+                TestSupport.Set(form, "randomSettings", settings);
+                for (int i = 0; i < 4; i++)
+                {
+                    Assert.True((bool)TestSupport.Call(form, "GenerateRandomGrid", settings, AmbiguitiesFixMethodEnum.Remove));
+                    int[,] grid = TestSupport.Get<PuzzleData>(form, "puzzle").Block;
+                    Assert.InRange(grid.Cast<int>().Sum(), 315, 900);
+                    Assert.Equal(grid, Solve(grid));
+                }
+            }
+        }
+
+        [Fact]
         public void CancelOnTheProgressBoxReturnsToTheRandomPuzzleDialog()
         {
             TestSupport.NewAppDir();
