@@ -203,8 +203,7 @@ namespace WCryptoPics2011
       {
          if (gamePanel.gridPanel.Playing == PlayState.Editing)
          {
-            puzzle.Block = gamePanel.gridPanel.displayBlock;
-            SavePuzzle(puzzle);
+            miSavePuzzle_Click(sender, e);
          }
          else if (gamePanel.gridPanel.Playing == PlayState.Playing)
          {
