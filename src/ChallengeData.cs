@@ -46,13 +46,10 @@ namespace WCryptoPics2011
 
         public bool Load()
         {
-            // Exit now if the challenge directory doesn't exist
             string dirFile = Globals.appDataDir + "\\" + Globals.challengeDir;
-            // If the folder is missing, pChallenge is left unchanged from any earlier call.
-            if (!Directory.Exists(dirFile))
-            {
-                return false;
-            }
+            // If the challenge directory doesn't exist, each picture challenge file fails to load
+            // below, so the list still holds sixteen entries, and false is returned.
+            bool found = Directory.Exists(dirFile);
             // Next try to Init Picture Challenge data
             pChallenge.Clear();
             int numPCh=16;
@@ -81,7 +78,7 @@ namespace WCryptoPics2011
             pChallenge.Add(new PictureChallenge(new PuzzleData("CRACKING TOAST")));
             pChallenge.Add(new PictureChallenge(new PuzzleData("RINGS")));
 
-            return true;
+            return found;
         }
 
         public List<RandomChallenge> rChallenge = new List<RandomChallenge>();

@@ -209,6 +209,7 @@ namespace WCryptoPics2011
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Close();
             }
+            infoDlg.Dispose();
         }
 
         private void btnPicture_Click(object sender, EventArgs e)
@@ -222,6 +223,7 @@ namespace WCryptoPics2011
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Close();
             }
+            infoDlg.Dispose();
         }
 
         private System.Windows.Forms.Label lblFull;

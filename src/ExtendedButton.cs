@@ -152,11 +152,11 @@ namespace WCryptoPics2011
                 {
                     // A transparent button fakes transparency with the parent's BackColor, so it
                     // needs a Parent while custom drawing.
-                    g.FillRectangle(new SolidBrush(this.Parent.BackColor), cr);
+                    using (SolidBrush backBrush = new SolidBrush(this.Parent.BackColor)) g.FillRectangle(backBrush, cr);
                 }
                 else
                 {
-                    g.FillRectangle(new SolidBrush(this.BackColor), cr);
+                    using (SolidBrush backBrush = new SolidBrush(this.BackColor)) g.FillRectangle(backBrush, cr);
                 }
 
                 // Draw Image
@@ -168,7 +168,7 @@ namespace WCryptoPics2011
                 {
                     g.DrawImage(this.PressedBackgroundImage, cr);
                 }
-                else
+                else if (this.BackgroundImage != null)
                 {
                     g.DrawImage(this.BackgroundImage, cr);
                 }
@@ -218,6 +218,8 @@ namespace WCryptoPics2011
 
                 // Draw text
                 g.DrawString(this.Text, this.Font, textBrush, textRect, sf);
+                textBrush.Dispose();
+                sf.Dispose();
 
                 if (this.Focused && this.ShowCustomFocus)
                 {
@@ -233,6 +235,7 @@ namespace WCryptoPics2011
 
                     // Draw custom focus rectangle
                     g.DrawRectangle(focusPen, focusRect);
+                    focusPen.Dispose();
                 }
             }
             else

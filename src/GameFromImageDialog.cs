@@ -97,9 +97,12 @@ namespace WCryptoPics2011
         {
             try
             {
+                if (image != null) image.Dispose();
                 image = Image.FromFile(fileName);
+                Image oldBitmap = imagePanel.BackgroundImage;
                 bitmap = new Bitmap(image);
                 imagePanel.BackgroundImage = bitmap;
+                if (oldBitmap != null) oldBitmap.Dispose();
                 lblImageText.Text = "";
 
                 if (fixRatio)
@@ -116,6 +119,8 @@ namespace WCryptoPics2011
                 // Clearing the background makes EnableDisable turn off the buttons that need an
                 // image.
                 imagePanel.BackgroundImage = null;
+                image = null;
+                bitmap = null;
                 lblImageText.Text = "Error loading file";
             }
         }
@@ -139,6 +144,7 @@ namespace WCryptoPics2011
                 LoadImage(settings.ImageFile, true);
                 EnableDisable();
             }
+            openFileDialog1.Dispose();
         }
 
         private void DataChanged(object sender, EventArgs e)

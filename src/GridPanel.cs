@@ -866,6 +866,9 @@ namespace WCryptoPics2011
                 g.FillRectangle(bgbrush, new Rectangle(rect.Left + 2, rect.Top + 2, rect.Width - 4, rect.Height - 4));
                 g.DrawImageUnscaled(noflagImage, rect.Left + (rect.Width - 13) / 2, rect.Top + (rect.Height - 13) / 2, 15, 14);
             }
+            sbrush.Dispose();
+            shadowColor.Dispose();
+            bgbrush.Dispose();
         }
 
         /// <summary>
@@ -881,7 +884,7 @@ namespace WCryptoPics2011
 
             if (blockInfo.DisplayType == BlockDisplayTypeEnum.Color)
             {
-                g.FillRectangle(new SolidBrush(blockInfo.BGColor), rect);
+                using (SolidBrush brush = new SolidBrush(blockInfo.BGColor)) g.FillRectangle(brush, rect);
             }
             else if (blockInfo.DisplayType == BlockDisplayTypeEnum.Pattern)
             {
@@ -905,6 +908,7 @@ namespace WCryptoPics2011
                 SolidBrush background = new SolidBrush(Globals.skin.gridSettings.GridBackColor);
 
                 g.FillRectangle(background, this.ClientRectangle);
+                background.Dispose();
 
                 for (int x = 0; x < XSize; x++)
                 {
@@ -963,6 +967,7 @@ namespace WCryptoPics2011
                         }
                     }
                 }
+                gridline.Dispose();
             }
 
         }
@@ -1038,6 +1043,7 @@ namespace WCryptoPics2011
             // Drawn straight onto the control rather than through OnPaint. The final Invalidate
             // repaints the cell over the last frame.
             g.DrawImage(explodeImage, this.BlockSize * explosionBlock.X, this.BlockSize * explosionBlock.Y, this.BlockSize, this.BlockSize);
+            g.Dispose();
 
             // Stop the animation at the last frame
             if (explosionFrame + 1 >= explodeImage.GetFrameCount(dimension))

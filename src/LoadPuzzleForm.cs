@@ -41,7 +41,7 @@ namespace WCryptoPics2011
                     FileInfo fi = new FileInfo(file);
                     // The list shows names without the extension because the selection handler
                     // appends ".cry" again to rebuild the path.
-                    puzzleListBox.Items.Add(fi.Name.Replace(".cry", ""));
+                    puzzleListBox.Items.Add(Path.GetFileNameWithoutExtension(fi.Name));
                 }
             }
             // Clearing the items also drops the selection, so Play and Edit are disabled and the

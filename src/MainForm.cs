@@ -338,7 +338,7 @@ namespace WCryptoPics2011
 
       public bool GenerateRandomGrid(RandomGameSettings settings, AmbiguitiesFixMethodEnum fixMethod)
       {
-         if (randomSettings.Shapes == RandomShapes.White_Noise)
+         if (settings.Shapes == RandomShapes.White_Noise)
          {
             puzzle.GenerateRandom(settings, null, null);
          }
@@ -770,30 +770,31 @@ namespace WCryptoPics2011
                {
                   Directory.CreateDirectory(fi.DirectoryName);
                }
-               StreamWriter m_objStreamWriter = new StreamWriter(filename);
-               m_objStreamWriter.WriteLine(Convert.ToInt64((DateTime.Now-gamePanel.startTime).TotalMilliseconds).ToString());
-               int type = 1;
-               if (puzzle.FileName.Length == 0)
-                  type = 2;
-               m_objStreamWriter.WriteLine("GAMETYPE= " + type.ToString());
-               if (gamePanel.gridPanel.Rules != GameRules.Standard)
+               using (StreamWriter m_objStreamWriter = new StreamWriter(filename))
                {
-                  m_objStreamWriter.WriteLine("RULES= " + Convert.ToInt32(gamePanel.gridPanel.Rules).ToString());
-                  m_objStreamWriter.WriteLine("LIVES= " + gamePanel.Lives.ToString());
+                  m_objStreamWriter.WriteLine(Convert.ToInt64((DateTime.Now-gamePanel.startTime).TotalMilliseconds).ToString());
+                  int type = 1;
+                  if (puzzle.FileName.Length == 0)
+                     type = 2;
+                  m_objStreamWriter.WriteLine("GAMETYPE= " + type.ToString());
+                  if (gamePanel.gridPanel.Rules != GameRules.Standard)
+                  {
+                     m_objStreamWriter.WriteLine("RULES= " + Convert.ToInt32(gamePanel.gridPanel.Rules).ToString());
+                     m_objStreamWriter.WriteLine("LIVES= " + gamePanel.Lives.ToString());
+                  }
+                  if (type == 1)
+                  {
+                     m_objStreamWriter.WriteLine(puzzle.FileName);
+                  }
+                  else
+                  {
+                     m_objStreamWriter.WriteLine("GRIDSIZE= " + gamePanel.gridPanel.XSize.ToString() + " x " + gamePanel.gridPanel.YSize.ToString());
+                     PuzzleData.SaveGrid(m_objStreamWriter, gamePanel.gridPanel.realBlock);
+                  }
+                  PuzzleData.SaveGrid(m_objStreamWriter, gamePanel.gridPanel.displayBlock);
+                  gamePanel.vCluePanel.SaveSelectionData(m_objStreamWriter);
+                  gamePanel.hCluePanel.SaveSelectionData(m_objStreamWriter);
                }
-               if (type == 1)
-               {
-                  m_objStreamWriter.WriteLine(puzzle.FileName);
-               }
-               else
-               {
-                  m_objStreamWriter.WriteLine("GRIDSIZE= " + gamePanel.gridPanel.XSize.ToString() + " x " + gamePanel.gridPanel.YSize.ToString());
-                  PuzzleData.SaveGrid(m_objStreamWriter, gamePanel.gridPanel.realBlock);
-               }
-               PuzzleData.SaveGrid(m_objStreamWriter, gamePanel.gridPanel.displayBlock);
-               gamePanel.vCluePanel.SaveSelectionData(m_objStreamWriter);
-               gamePanel.hCluePanel.SaveSelectionData(m_objStreamWriter);
-               m_objStreamWriter.Close();
             }
             catch (Exception)
             {
@@ -818,10 +819,10 @@ namespace WCryptoPics2011
 
          if (dlg.ShowDialog() == DialogResult.OK)
          {
+            StreamReader objReader = null;
             try
             {
                if (!File.Exists(dlg.FileName)) throw new Exception();
-               StreamReader objReader;
                Int64 time;
                string str;
                string[] args;
@@ -892,6 +893,7 @@ namespace WCryptoPics2011
             }
             catch (Exception)
             {
+               if (objReader != null) objReader.Close();
                MessageBox.Show("Error loading data");
             }
          }
@@ -2374,7 +2376,9 @@ namespace WCryptoPics2011
             m_objStreamWriter.WriteLine("CHECK 3= " + key.ToString());
             
             m_objStreamWriter.WriteLine(imageSettings.ImageDirectory);
-            m_objStreamWriter.WriteLine("WINDOWRECT= " + this.Location.X.ToString() + " " + this.Location.Y.ToString() + " " + this.Width.ToString() + " " + this.Height.ToString());
+            // A minimized window is saved where it will be restored, not at its place off screen.
+            Rectangle windowRect = this.WindowState == FormWindowState.Minimized ? this.RestoreBounds : this.Bounds;
+            m_objStreamWriter.WriteLine("WINDOWRECT= " + windowRect.X.ToString() + " " + windowRect.Y.ToString() + " " + windowRect.Width.ToString() + " " + windowRect.Height.ToString());
             m_objStreamWriter.WriteLine("PRINTSOLUTION= " + Convert.ToInt32(options.PrintSolution).ToString());
             m_objStreamWriter.WriteLine("PRINTBORDER= " + Convert.ToInt32(options.PrintClueBorder).ToString());
             m_objStreamWriter.WriteLine("SKIN= " + Convert.ToInt32(displayOptions.SelectedSkin).ToString());

@@ -74,9 +74,12 @@ namespace WCryptoPics2011
         {
             try
             {
+                // The image is copied, as an image read from a stream needs that stream while it
+                // lives.
                 using (FileStream stream = new FileStream(imagePath, FileMode.Open, FileAccess.Read))
+                using (Image image = Image.FromStream(stream))
                 {
-                    ImageData = Image.FromStream(stream);
+                    ImageData = new Bitmap(image);
                 }
             }
             catch (Exception)

@@ -97,6 +97,8 @@ namespace WCryptoPics2011.BaseControls
             // The -1 keeps the right and bottom edges inside the client area, since DrawRectangle
             // spans width + 1 pixels.
             g.DrawRectangle(borderpen, this.ClientRectangle.X, this.ClientRectangle.Y, this.ClientRectangle.Width - 1, this.ClientRectangle.Height - 1);
+            brush.Dispose();
+            borderpen.Dispose();
         }
     }
 }

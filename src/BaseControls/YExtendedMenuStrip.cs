@@ -42,6 +42,7 @@ namespace WCryptoPics2011.BaseControls
         {
             this.Paint += new PaintEventHandler(YExtendedMenuStrip_Paint);
             renderer = new ToolStripProfessionalRenderer(profColorTable);
+            this.Renderer = renderer;
         }
 
         private void YExtendedMenuStrip_Paint(object sender, PaintEventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -54,6 +55,15 @@ namespace WCryptoPics2011.Tests
                 Assert.True(pic.Visible && pic.Image != null);
             }
             Assert.Equal(new[] { "White Marble", "Wood", "Water", "Smileys", "Red Marble", "Light Blue" }, screen.cbSkin.Items.Cast<string>());
+            // The menu bar is drawn in the gradient that MainForm gives it, from magenta to blue.
+            YExtendedMenuStrip menu = TestSupport.Get<YExtendedMenuStrip>(form, "menuStrip");
+            using (Bitmap drawn = new Bitmap(menu.Width, menu.Height))
+            {
+                menu.DrawToBitmap(drawn, new Rectangle(0, 0, menu.Width, menu.Height));
+                Color left = drawn.GetPixel(1, 1), right = drawn.GetPixel(menu.Width - 2, 1);
+                Assert.True(left.R > 240 && left.G < 16 && left.B > 240, left.ToString());
+                Assert.True(right.R < 16 && right.G < 16 && right.B > 176 && right.B < 208, right.ToString());
+            }
 
             screen.cbSkin.SelectedIndex = 2;
             Assert.Equal("Water", Globals.skin.name);
@@ -214,6 +224,34 @@ namespace WCryptoPics2011.Tests
             foreach (string part in new[] { "STAR TIER", "3 x 3", "2:00", "For your first test" })
             {
                 Assert.Contains(part, info);
+            }
+
+            // Without the challenge folder the picture challenges that it holds show as invalid.
+            Directory.Delete(TestSupport.DataPath("Challenge"), true);
+            Exception error;
+            using (MainForm form = new MainForm())
+            {
+                TestSupport.Answer(f => f.GetType().Name == "ChallengeDialog", d =>
+                {
+                    pictures = TestSupport.Get<GroupBox>(d, "gbPicture").Controls.OfType<BaseButton>().Select(b => b.Text).ToArray();
+                    d.DialogResult = DialogResult.Cancel;
+                });
+                error = Record.Exception(() => TestSupport.Call(form, "miChallengeMode_Click", form, EventArgs.Empty));
+            }
+            TestSupport.AssertAllAnswered();
+            Assert.Null(error);
+            Assert.Equal(16, pictures.Length);
+            Assert.Equal(Enumerable.Repeat("INVALID", 6), pictures.Take(6));
+        }
+
+        [Fact]
+        public void ACustomDrawnButtonWithoutABackgroundImagePaintsItsText()
+        {
+            using (ExtendedButton button = new ExtendedButton { EnableCustomDraw = true, Size = new Size(60, 20), Text = "OK", BackColor = Color.White, ForeColor = Color.Black })
+            using (Bitmap drawn = new Bitmap(60, 20))
+            {
+                button.DrawToBitmap(drawn, new Rectangle(0, 0, 60, 20));
+                Assert.Contains(Enumerable.Range(0, 60 * 20).Select(i => drawn.GetPixel(i % 60, i / 60).ToArgb()), c => c != Color.White.ToArgb());
             }
         }
 
