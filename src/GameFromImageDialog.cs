@@ -98,11 +98,10 @@ namespace WCryptoPics2011
             try
             {
                 if (image != null) image.Dispose();
+                if (bitmap != null) bitmap.Dispose();
                 image = Image.FromFile(fileName);
-                Image oldBitmap = imagePanel.BackgroundImage;
                 bitmap = new Bitmap(image);
                 imagePanel.BackgroundImage = bitmap;
-                if (oldBitmap != null) oldBitmap.Dispose();
                 lblImageText.Text = "";
 
                 if (fixRatio)
