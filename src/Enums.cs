@@ -17,7 +17,7 @@ namespace WCryptoPics2011
 
     public enum AmbiguitiesFixMethodEnum { Move, Add, Remove }
 
-    public enum BlockDisplayTypeEnum { Solid, Color = Solid, Pattern, Image }
+    public enum BlockDisplayTypeEnum { Solid, Pattern, Image }
 
     public enum BlockPatternEnum { Dot, Cross, Diagonal, Hatch }
 

@@ -9,7 +9,7 @@ using System.Drawing.Imaging;
 /// black and empty cells, so any white input becomes empty.
 /// </summary>
 public enum PlayState { GameEnded, Playing, Editing }
-public enum GameRules { Traditional, Standard = Traditional, Arcade_Easy, Arcade_Medium, Arcade_Hard, Minesweeper }
+public enum GameRules { Traditional, Arcade_Easy, Arcade_Medium, Arcade_Hard, Minesweeper }
 
 namespace WCryptoPics2011
 {
@@ -882,7 +882,7 @@ namespace WCryptoPics2011
             rect.Width += 1;
             rect.Height += 1;
 
-            if (blockInfo.DisplayType == BlockDisplayTypeEnum.Color)
+            if (blockInfo.DisplayType == BlockDisplayTypeEnum.Solid)
             {
                 using (SolidBrush brush = new SolidBrush(blockInfo.BGColor)) g.FillRectangle(brush, rect);
             }

@@ -85,7 +85,7 @@ namespace WCryptoPics2011
          {
             if (!options.ShowTimer &&
                 (gamePanel.gridPanel.Rules == GameRules.Minesweeper ||
-                 gamePanel.gridPanel.Rules == GameRules.Standard))
+                 gamePanel.gridPanel.Rules == GameRules.Traditional))
             {
                timerWindow.Visible = false;
             }
@@ -115,7 +115,7 @@ namespace WCryptoPics2011
       private void timerWindow_FormClosing(object sender, FormClosingEventArgs e)
       {
          if (gamePanel.gridPanel.Rules == GameRules.Minesweeper ||
-             gamePanel.gridPanel.Rules == GameRules.Standard)
+             gamePanel.gridPanel.Rules == GameRules.Traditional)
          {
             options.ShowTimer = false;
             timerWindow.Visible = false;
@@ -317,7 +317,7 @@ namespace WCryptoPics2011
       private void RandomGameDialog_btnOK_Click(object sender, EventArgs e)
       {
          RandomGameDialog dlg = (RandomGameDialog) ((Button)sender).Parent;
-         if (dlg.settings.Rules != GameRules.Standard ||
+         if (dlg.settings.Rules != GameRules.Traditional ||
              (dlg.settings.Shapes != RandomShapes.White_Noise && dlg.settings.Shapes != RandomShapes.Ellipses))
          {
             SorryDialog sorry = new SorryDialog();
@@ -777,7 +777,7 @@ namespace WCryptoPics2011
                   if (puzzle.FileName.Length == 0)
                      type = 2;
                   m_objStreamWriter.WriteLine("GAMETYPE= " + type.ToString());
-                  if (gamePanel.gridPanel.Rules != GameRules.Standard)
+                  if (gamePanel.gridPanel.Rules != GameRules.Traditional)
                   {
                      m_objStreamWriter.WriteLine("RULES= " + Convert.ToInt32(gamePanel.gridPanel.Rules).ToString());
                      m_objStreamWriter.WriteLine("LIVES= " + gamePanel.Lives.ToString());
@@ -837,7 +837,7 @@ namespace WCryptoPics2011
                args = objReader.ReadLine().Split(' ');
                int type = Convert.ToInt32(args[1]);
 
-               tempGameRules = GameRules.Standard;
+               tempGameRules = GameRules.Traditional;
                lives = 0;
 
                str = objReader.ReadLine();
@@ -1094,7 +1094,7 @@ namespace WCryptoPics2011
          }
          else
          {
-            gamePanel.gridPanel.Rules = GameRules.Standard;
+            gamePanel.gridPanel.Rules = GameRules.Traditional;
             nonosweeperLevel = NonosweeperLevel.None;
             currentChallengeIndex = -1;
          }

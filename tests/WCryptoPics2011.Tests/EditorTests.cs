@@ -208,7 +208,7 @@ namespace WCryptoPics2011.Tests
                 TestSupport.Answer<PreferencesDialog>(d => { d.cbRules.SelectedIndex = (int)GameRules.Arcade_Easy; d.btnOK.PerformClick(); });
                 TestSupport.AnswerMessage("Restart puzzle with new rules?", DialogResult.Cancel);
                 Call(form, "miPreferences_Click");
-                Assert.Equal(new object[] { GameRules.Arcade_Easy, GameRules.Standard, 2 }, new object[] { TestSupport.Get<Options>(form, "options").Rules, grid.Rules, grid.displayBlock[0, 0] });
+                Assert.Equal(new object[] { GameRules.Arcade_Easy, GameRules.Traditional, 2 }, new object[] { TestSupport.Get<Options>(form, "options").Rules, grid.Rules, grid.displayBlock[0, 0] });
 
                 TestSupport.Answer<PreferencesDialog>(d => { d.cbRules.SelectedIndex = (int)GameRules.Arcade_Hard; d.btnOK.PerformClick(); });
                 TestSupport.AnswerMessage("Restart puzzle with new rules?", DialogResult.OK);

@@ -46,7 +46,7 @@ namespace WCryptoPics2011.Tests
         public void APuzzlePlayedToTheEndShowsItsTimeAndKeepsTheBestTime()
         {
             PuzzleData puzzle;
-            MainForm form = StartPuzzle(GameRules.Standard, out puzzle);
+            MainForm form = StartPuzzle(GameRules.Traditional, out puzzle);
             GamePanel game = form.gamePanel;
             GridPanel grid = game.gridPanel;
             Assert.Equal(new int[][] { new[] { 1, 1 }, new[] { 3 } }, TestSupport.Get<int[][]>(game.hCluePanel, "clues"));
@@ -106,7 +106,7 @@ namespace WCryptoPics2011.Tests
         public void UnderMinesweeperRulesAMineLosesAtOnceAndUncoveringEverySafeCellWins()
         {
             PuzzleData puzzle;
-            MainForm form = StartPuzzle(GameRules.Standard, out puzzle);
+            MainForm form = StartPuzzle(GameRules.Traditional, out puzzle);
             GamePanel game = form.gamePanel;
             GridPanel grid = game.gridPanel;
             TestSupport.Call(form, "SetGameType", GameType.Nonosweeper);
@@ -130,7 +130,7 @@ namespace WCryptoPics2011.Tests
         public void TheGameMenuUndoesRedoesShowsInfoAndTimerRestartsAndReveals()
         {
             PuzzleData puzzle;
-            MainForm form = StartPuzzle(GameRules.Standard, out puzzle);
+            MainForm form = StartPuzzle(GameRules.Traditional, out puzzle);
             GamePanel game = form.gamePanel;
             GridPanel grid = game.gridPanel;
             TestSupport.Answer<NagDialog>(d => d.Close());
@@ -186,7 +186,7 @@ namespace WCryptoPics2011.Tests
             TestSupport.Call(form, "SaveGame");
             Assert.True(File.Exists(path));
 
-            TestSupport.Get<Options>(form, "options").Rules = GameRules.Standard;
+            TestSupport.Get<Options>(form, "options").Rules = GameRules.Traditional;
             TestSupport.Call(form, "SetGameType", GameType.File);
             TestSupport.Call(form, "StartGame", puzzle, MenuMode.Standard);
             TestSupport.AnswerFileDialog(path, "Open");
@@ -203,7 +203,7 @@ namespace WCryptoPics2011.Tests
         public void BlockSizeAutoSizeFontSizeAndSelectorPlaceChangeTheLayout()
         {
             PuzzleData puzzle;
-            MainForm form = StartPuzzle(GameRules.Standard, out puzzle);
+            MainForm form = StartPuzzle(GameRules.Traditional, out puzzle);
             GamePanel game = form.gamePanel;
             GridPanel grid = game.gridPanel;
 
@@ -230,7 +230,7 @@ namespace WCryptoPics2011.Tests
         public void WhileEditingTheCluesFollowTheDrawing()
         {
             PuzzleData puzzle;
-            MainForm form = StartPuzzle(GameRules.Standard, out puzzle);
+            MainForm form = StartPuzzle(GameRules.Traditional, out puzzle);
             GamePanel game = form.gamePanel;
             TestSupport.Call(form, "EditThisPuzzle");
             Assert.Equal(new object[] { 3m, 2m }, new object[] { game.udXSize.Value, game.udYSize.Value });

@@ -24,8 +24,8 @@ namespace WCryptoPics2011.Tests
             {
                 Assert.True(TestSupport.Get<Options>(form, "options").FixAmbiguities);
                 foreach (RandomGameSettings settings in new[] {
-                    new RandomGameSettings(15, 10, 50, RandomShapes.White_Noise, GameRules.Standard),
-                    new RandomGameSettings(20, 20, 50, RandomShapes.Ellipses, GameRules.Standard) })
+                    new RandomGameSettings(15, 10, 50, RandomShapes.White_Noise, GameRules.Traditional),
+                    new RandomGameSettings(20, 20, 50, RandomShapes.Ellipses, GameRules.Traditional) })
                 {
                     // GenerateRandomGrid shows the progress box for shapes only when randomSettings has them.
                     TestSupport.Set(form, "randomSettings", settings);
@@ -70,7 +70,7 @@ namespace WCryptoPics2011.Tests
             TestSupport.NewAppDir();
             using (MainForm form = new MainForm())
             {
-                RandomGameSettings settings = new RandomGameSettings(30, 30, 50, RandomShapes.White_Noise, GameRules.Standard);
+                RandomGameSettings settings = new RandomGameSettings(30, 30, 50, RandomShapes.White_Noise, GameRules.Traditional);
                 TestSupport.Set(form, "randomSettings", settings);
                 for (int i = 0; i < 4; i++)
                 {
@@ -117,7 +117,7 @@ namespace WCryptoPics2011.Tests
                     TestSupport.Get<NumericUpDown>(d, "udXSize").Value = 12;
                     TestSupport.Get<ComboBox>(d, "cbRules").SelectedIndex = (int)GameRules.Arcade_Easy;
                     d.btnOK.PerformClick();
-                    TestSupport.Get<ComboBox>(d, "cbRules").SelectedIndex = (int)GameRules.Standard;
+                    TestSupport.Get<ComboBox>(d, "cbRules").SelectedIndex = (int)GameRules.Traditional;
                     TestSupport.Get<ComboBox>(d, "cbPatternType").SelectedIndex = (int)RandomShapes.Lines;
                     d.btnOK.PerformClick();
                     d.Close();
@@ -145,7 +145,7 @@ namespace WCryptoPics2011.Tests
             {
                 TestSupport.Get<HiScores>(form, "hiScores").Tables[0].InsertRecord(new ScoreRecord { Name = "Bob", Score = 500, Time = 1000 });
                 TestSupport.Set(form, "gameType", GameType.Random);
-                TestSupport.Set(form, "randomSettings", new RandomGameSettings(15, 10, 50, RandomShapes.Ellipses, GameRules.Standard));
+                TestSupport.Set(form, "randomSettings", new RandomGameSettings(15, 10, 50, RandomShapes.Ellipses, GameRules.Traditional));
                 GamePanel panel = TestSupport.Get<GamePanel>(form, "gamePanel");
                 DateTime start = new DateTime(2011, 1, 1, 12, 0, 0);
                 panel.startTime = start;
@@ -177,7 +177,7 @@ namespace WCryptoPics2011.Tests
             using (MainForm form = new MainForm())
             {
                 TestSupport.Set(form, "gameType", GameType.Random);
-                TestSupport.Set(form, "randomSettings", new RandomGameSettings(12, 8, 50, RandomShapes.White_Noise, GameRules.Standard));
+                TestSupport.Set(form, "randomSettings", new RandomGameSettings(12, 8, 50, RandomShapes.White_Noise, GameRules.Traditional));
                 TestSupport.Get<GamePanel>(form, "gamePanel").gridPanel.Playing = PlayState.Playing;
                 PuzzleData puzzle = TestSupport.Get<PuzzleData>(form, "puzzle");
                 int[,] before = puzzle.Block;
