@@ -133,7 +133,7 @@ namespace WCryptoPics2011
         {
             displayBlock = new int[xSize, ySize];
             realBlock = new int[xSize, ySize];
-            this.Size = new Size(XSize * BlockSize + 1, this.Height = YSize * BlockSize + 1);
+            this.Size = new Size(XSize * BlockSize + 1, YSize * BlockSize + 1);
         }
 
         public void ClearDisplayGrid()
@@ -680,10 +680,9 @@ namespace WCryptoPics2011
                 // One record before the fill, so the whole change undoes in a single step.
                 SaveUndoPos();
 
-                // Each pass fills one column, x from 0 to XSize - 1.
-                for (int y = 0; y < XSize; y++)
+                for (int x = 0; x < XSize; x++)
                 {
-                    if (FillLine(true, y, state, false))
+                    if (FillLine(true, x, state, false))
                     {
                         gotLife = true;
                     }
