@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using WCryptoPics2011;
 
 namespace WCryptoPics2011
 {
@@ -77,13 +76,13 @@ namespace WCryptoPics2011
                 int newX = Convert.ToInt32(udXSize.Value);
                 // The row count follows the image's height-to-width ratio; e.g. a 400×200 image
                 // with 20 columns gives 10 rows.
-                int newY = Convert.ToInt32(((double)image.Height / (double)image.Width) * newX);
+                int newY = Convert.ToInt32(((double)image.Height / image.Width) * newX);
                 // Rows are capped at the spinner maximum of 99 and columns are recomputed from it;
                 // e.g. a 100×400 image with 40 columns gives 160 rows, so 99 rows and 25 columns.
                 if (newY > 99)
                 {
                     newY = 99;
-                    newX = Convert.ToInt32(((double)image.Width / (double)image.Height) * newY);
+                    newX = Convert.ToInt32(((double)image.Width / image.Height) * newY);
                 }
                 if (newY < 2)
                     newY = 2;

@@ -627,9 +627,7 @@ namespace WCryptoPics2011
       {
          try
          {
-            HelpProvider helpProvider = new HelpProvider();
-            helpProvider.HelpNamespace = "WCryptoPics.chm";
-            Help.ShowHelp(this, helpProvider.HelpNamespace);
+            Help.ShowHelp(this, "WCryptoPics.chm");
          }
          catch (Exception)
          {
@@ -2381,7 +2379,7 @@ namespace WCryptoPics2011
             m_objStreamWriter.WriteLine("WINDOWRECT= " + windowRect.X.ToString() + " " + windowRect.Y.ToString() + " " + windowRect.Width.ToString() + " " + windowRect.Height.ToString());
             m_objStreamWriter.WriteLine("PRINTSOLUTION= " + Convert.ToInt32(options.PrintSolution).ToString());
             m_objStreamWriter.WriteLine("PRINTBORDER= " + Convert.ToInt32(options.PrintClueBorder).ToString());
-            m_objStreamWriter.WriteLine("SKIN= " + Convert.ToInt32(displayOptions.SelectedSkin).ToString());
+            m_objStreamWriter.WriteLine("SKIN= " + displayOptions.SelectedSkin.ToString());
             m_objStreamWriter.WriteLine("CUSTOMGRID= " + Convert.ToInt32(displayOptions.CustomizeGrid).ToString());
             m_objStreamWriter.WriteLine("GRIDBACKCOLOR= " + ColorToString(displayOptions.customGridSettings.GridBackColor));
             m_objStreamWriter.WriteLine("GRIDLINECOLOR= " + ColorToString(displayOptions.customGridSettings.GridLineColor));

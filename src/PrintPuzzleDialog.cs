@@ -65,7 +65,7 @@ namespace WCryptoPics2011
             {
                 cell = font.GetHeight(g) * 1.5f;
             }
-            float fit = Math.Min(area.Width / (float)(rowDepth + xSize), area.Height / (float)(colDepth + ySize));
+            float fit = Math.Min(area.Width / (rowDepth + xSize), area.Height / (colDepth + ySize));
             if (cell > fit)
             {
                 fontSize = fontSize * fit / cell;

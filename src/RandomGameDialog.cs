@@ -78,7 +78,7 @@ namespace WCryptoPics2011
             else if (Shapes == RandomShapes.Mixed_Shapes)
                 score = Math.Pow(XSize * YSize, 0.75);
             else
-                score = score = Math.Pow(XSize * YSize, 0.65);
+                score = Math.Pow(XSize * YSize, 0.65);
 
             if (Rules == GameRules.Arcade_Easy)
                 score *= 1.5;
