@@ -58,14 +58,14 @@ namespace WCryptoPics2011
             // built from a title, making the sixteen that ChallengeDialog indexes.
             for (int i = 0; i < numPCh; i++)
             {
-                var temp = new PuzzleData();
-                if (temp.LoadChallenge(i) == false)
+                PuzzleData puzzle = new PuzzleData();
+                if (puzzle.LoadChallenge(i) == false)
                 {
                     // A failed load still adds an entry holding null, so later levels keep their
                     // index. The dialog shows that slot as INVALID and disables it.
-                    temp = null;
+                    puzzle = null;
                 }
-                pChallenge.Add(new PictureChallenge(temp));
+                pChallenge.Add(new PictureChallenge(puzzle));
             }
             pChallenge.Add(new PictureChallenge(new PuzzleData("SHOOTING PAST")));
             pChallenge.Add(new PictureChallenge(new PuzzleData("DUCK!")));

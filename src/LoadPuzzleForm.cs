@@ -38,10 +38,9 @@ namespace WCryptoPics2011
                 var fileArray = Directory.GetFiles(fileDir, fileType);
                 foreach (string file in fileArray)
                 {
-                    FileInfo fi = new FileInfo(file);
                     // The list shows names without the extension because the selection handler
                     // appends ".cry" again to rebuild the path.
-                    puzzleListBox.Items.Add(Path.GetFileNameWithoutExtension(fi.Name));
+                    puzzleListBox.Items.Add(Path.GetFileNameWithoutExtension(file));
                 }
             }
             // Clearing the items also drops the selection, so Play and Edit are disabled and the
@@ -62,23 +61,23 @@ namespace WCryptoPics2011
                 ClearData();
                 return;
             }
-            PuzzleData temp = new PuzzleData();
+            PuzzleData preview = new PuzzleData();
             string fileName = puzzleListBox.SelectedItem.ToString() + ".cry";
             this.filePath = Globals.appDataDir + "\\" + Globals.dataDir + "\\" + fileName;
             // Play and Edit are enabled only when the preview load succeeds. A file that fails to
             // load shows a blank panel.
-            if (temp.Load(filePath,false))
+            if (preview.Load(filePath,false))
             {
-                this.lblTitle.Text = temp.Title;
-                this.lblSize.Text = "Size: " + temp.XSize.ToString() + " x " + temp.YSize.ToString();
-                this.lblDifficulty.Text = "Difficulty: " + temp.Difficulty.ToString() + "/10";
-                this.lblAuthor.Text = "Author: " + temp.Author;
-                this.lblDesc.Text = temp.Desc;
+                this.lblTitle.Text = preview.Title;
+                this.lblSize.Text = "Size: " + preview.XSize.ToString() + " x " + preview.YSize.ToString();
+                this.lblDifficulty.Text = "Difficulty: " + preview.Difficulty.ToString() + "/10";
+                this.lblAuthor.Text = "Author: " + preview.Author;
+                this.lblDesc.Text = preview.Desc;
                 // The time is in milliseconds; zero or less means the puzzle has never been
                 // finished.
-                if (temp.Time > 0)
+                if (preview.Time > 0)
                 {
-                    this.lblTime.Text = "Best time: " + Functions.MSToText(temp.Time);
+                    this.lblTime.Text = "Best time: " + Functions.MSToText(preview.Time);
                 }
                 else
                 {

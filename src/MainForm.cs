@@ -59,7 +59,7 @@ namespace WCryptoPics2011
          gamePanel.btnLoad.Click += new System.EventHandler(btnLoadIcon_Click);
          gamePanel.btnSave.Click += new System.EventHandler(btnSaveIcon_Click);
          startupScreen.startGamePic.Click += new EventHandler(GamePanel_btnNew_Click);
-         startupScreen.nonosweeperPic.Click += new EventHandler(StartupScreen_btnNonosweeper_Click);
+         startupScreen.nonosweeperPic.Click += new EventHandler(StartupScreen_nonosweeperPic_Click);
          startupScreen.challengePic.Click += new EventHandler(miChallengeMode_Click);
          startupScreen.editorPic.Click += new EventHandler(miCreateNewPuzzle_Click);
          timerWindow.FormClosing += new FormClosingEventHandler(timerWindow_FormClosing);
@@ -158,7 +158,7 @@ namespace WCryptoPics2011
          this.OpenNewGameDialog();
       }
 
-      private void StartupScreen_btnNonosweeper_Click(object sender, EventArgs e)
+      private void StartupScreen_nonosweeperPic_Click(object sender, EventArgs e)
       {
          NewNonosweeperDialog dlg = new NewNonosweeperDialog(gamePanel.gridPanel.SwapButtons);
          dlg.btnBeginner.Click += new System.EventHandler(NonosweeperDialog_SaveSwapSetting);
@@ -521,15 +521,15 @@ namespace WCryptoPics2011
          else if (gameType == GameType.Nonosweeper && nonosweeperLevel != NonosweeperLevel.None)
          {
             int seconds = Convert.ToInt32(ms/1000);
-            int time_level = (int) nonosweeperLevel-1;
-            if (seconds < nonoBestTime[time_level])
+            int levelIndex = (int) nonosweeperLevel-1;
+            if (seconds < nonoBestTime[levelIndex])
             {
                EnterNameDialog enterName = new EnterNameDialog(options.Name);
                if (enterName.ShowDialog(this) == DialogResult.OK)
                {
-                  nonoBestTime[time_level] = seconds;
-                  nonoBestName[time_level] = enterName.txtName.Text;
-                  options.Name = nonoBestName[time_level];
+                  nonoBestTime[levelIndex] = seconds;
+                  nonoBestName[levelIndex] = enterName.txtName.Text;
+                  options.Name = nonoBestName[levelIndex];
                   SaveNonoTimes();
                   NonoBestTimesDialog nbtDlg = new NonoBestTimesDialog(nonoBestTime, nonoBestName);
                   nbtDlg.ShowDialog(this);
@@ -544,9 +544,9 @@ namespace WCryptoPics2011
          }
          else if (gameType == GameType.RandomChallenge)
          {
-            Int64 exceed = challengeData.rChallenge[currentChallengeIndex].timeLimit-ms;
+            Int64 remaining = challengeData.rChallenge[currentChallengeIndex].timeLimit-ms;
             GridCompleteForm dlg = new GridCompleteForm();
-            dlg.lblText.Text = challengeData.rChallenge[currentChallengeIndex].name + " completed with " + Functions.MSToText(exceed) + " remaining!";
+            dlg.lblText.Text = challengeData.rChallenge[currentChallengeIndex].name + " completed with " + Functions.MSToText(remaining) + " remaining!";
             if (currentChallengeIndex < 15 && challengeData.rChallengesComplete == currentChallengeIndex)
                dlg.lblText.Text += "\r\n\r\nNow you can play " + challengeData.rChallenge[currentChallengeIndex+1].name + "!";
             dlg.ShowDialog(this);
@@ -563,9 +563,9 @@ namespace WCryptoPics2011
          }
          else if (gameType == GameType.PictureChallenge)
          {
-            Int64 exceed = challengeData.pChallenge[currentChallengeIndex].puzzleData.Time-ms;
+            Int64 remaining = challengeData.pChallenge[currentChallengeIndex].puzzleData.Time-ms;
             GridCompleteForm dlg = new GridCompleteForm();
-            dlg.lblText.Text = challengeData.pChallenge[currentChallengeIndex].puzzleData.Title + " completed with " + Functions.MSToText(exceed) + " remaining!";
+            dlg.lblText.Text = challengeData.pChallenge[currentChallengeIndex].puzzleData.Title + " completed with " + Functions.MSToText(remaining) + " remaining!";
             if (currentChallengeIndex < 15 && challengeData.pChallengesComplete == currentChallengeIndex)
                dlg.lblText.Text += "\r\n\r\nNow you can play " + challengeData.pChallenge[currentChallengeIndex+1].puzzleData.Title + "!";
 
@@ -825,7 +825,7 @@ namespace WCryptoPics2011
                string str;
                string[] args;
 
-               GameRules tempGameRules;
+               GameRules rules;
                int lives;
 
                PuzzleData newPuzzle = new PuzzleData();
@@ -835,14 +835,14 @@ namespace WCryptoPics2011
                args = objReader.ReadLine().Split(' ');
                int type = Convert.ToInt32(args[1]);
 
-               tempGameRules = GameRules.Traditional;
+               rules = GameRules.Traditional;
                lives = 0;
 
                str = objReader.ReadLine();
                args = str.Split(' ');
                if (args[0] == "RULES=")
                {
-                  tempGameRules = (GameRules) Convert.ToInt32(args[1]);
+                  rules = (GameRules) Convert.ToInt32(args[1]);
                   args = objReader.ReadLine().Split(' ');
                   lives = Convert.ToInt32(args[1]);
                   str = objReader.ReadLine();
@@ -864,13 +864,13 @@ namespace WCryptoPics2011
                   newPuzzle.Block = new Int32[Convert.ToInt32(args[1]), Convert.ToInt32(args[3])];
                   PuzzleData.LoadGrid(objReader, newPuzzle.Block);
                }
-               Int32[,] bl = new Int32[newPuzzle.XSize, newPuzzle.YSize];
-               PuzzleData.LoadGrid(objReader, bl, true);
+               Int32[,] displayBlock = new Int32[newPuzzle.XSize, newPuzzle.YSize];
+               PuzzleData.LoadGrid(objReader, displayBlock, true);
 
                SetMode(PlayState.Playing, MenuMode.Standard);
                puzzle = newPuzzle;
                gameType = GameType.File;
-               gamePanel.gridPanel.Rules = tempGameRules;
+               gamePanel.gridPanel.Rules = rules;
                nonosweeperLevel = NonosweeperLevel.None;
                currentChallengeIndex = -1;
                gamePanel.MaxLives = GetMaxLives(gamePanel.gridPanel.Rules);
@@ -880,7 +880,7 @@ namespace WCryptoPics2011
                miShowMistakes.Checked = false;
 
                gamePanel.InitGame(puzzle);
-               gamePanel.gridPanel.displayBlock = bl;
+               gamePanel.gridPanel.displayBlock = displayBlock;
                gamePanel.vCluePanel.LoadSelectionData(objReader);
                gamePanel.hCluePanel.LoadSelectionData(objReader);
                gamePanel.startTime = DateTime.Now - new TimeSpan(time * 10000);
@@ -1041,14 +1041,14 @@ namespace WCryptoPics2011
       {
          int limit = 0;
 
-         if (gameType == GameType.File)
+         if (type == GameType.File)
          {
             if (rules == GameRules.Arcade_Easy || rules == GameRules.Arcade_Medium || rules == GameRules.Arcade_Hard)
             {
                limit = (int)((1000*xSize*ySize)*(1 + (3-(int)rules)*(3.5-(int)rules)))+999;
             }
          }
-         if (gameType == GameType.Random)
+         if (type == GameType.Random)
          {
             if (rules == GameRules.Arcade_Easy || rules == GameRules.Arcade_Medium || rules == GameRules.Arcade_Hard)
             {
@@ -1411,7 +1411,7 @@ namespace WCryptoPics2011
          gamePanel.ArrangeLayout();
       }
 
-      private void crop()
+      private void Crop()
       {
          gamePanel.gridPanel.SaveUndoPos();
          Point start = new Point(-1,-1);
@@ -1479,7 +1479,7 @@ namespace WCryptoPics2011
       private void miCrop_Click(object sender, EventArgs e)
       {
          puzzle.Block = gamePanel.gridPanel.displayBlock;
-         crop();
+         Crop();
       }
 
       private void miInvert_Click(object sender, EventArgs e)
