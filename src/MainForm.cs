@@ -886,13 +886,14 @@ namespace WCryptoPics2011
                gamePanel.startTime = DateTime.Now - new TimeSpan(time * 10000);
                gamePanel.Refresh();
                gamePanel.Visible = true;
-
-               objReader.Close();
             }
             catch (Exception)
             {
-               if (objReader != null) objReader.Close();
                MessageBox.Show("Error loading data");
+            }
+            finally
+            {
+               if (objReader != null) objReader.Close();
             }
          }
       }
